@@ -1,0 +1,123 @@
+using System;
+using Android.Runtime;
+using Android.OS;
+
+namespace Android.Support.V4.Media.Session
+{
+	public partial class MediaSessionCompat {
+		[global::Android.Runtime.RegisterAttribute ("android/support/v4/media/session/MediaSessionCompat$MediaSessionImplBase$MessageHandler", DoNotGenerateAcw=true)]
+		public partial class MessageHandler : global::Android.OS.Handler {
+
+			/// <summary>
+			/// Binds the nested Java Handler subclass used by the session implementation to post
+			/// messages.
+			/// </summary>
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/media/session/MediaSessionCompat$MediaSessionImplBase$MessageHandler", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (MessageHandler); }
+			}
+
+			protected MessageHandler (IntPtr javaReference, JniHandleOwnership transfer)
+				: base (javaReference, transfer)
+			{
+			}
+
+			static Delegate cb_post_I;
+#pragma warning disable 0169
+			static Delegate GetPost_IHandler ()
+			{
+				if (cb_post_I == null)
+					cb_post_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_Post_I);
+				return cb_post_I;
+			}
+
+			/// <summary>
+			/// Each Post overload below takes a message code p0 followed by optional data; the Java
+			/// side defines what the codes mean.
+			/// </summary>
+			static void n_Post_I (IntPtr jnienv, IntPtr native__this, int p0)
+			{
+				global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.Post (p0);
+			}
+#pragma warning restore 0169
+
+			static IntPtr id_post_I;
+
+			static Delegate cb_post_ILjava_lang_Object_;
+#pragma warning disable 0169
+			static Delegate GetPost_ILjava_lang_Object_Handler ()
+			{
+				if (cb_post_ILjava_lang_Object_ == null)
+					cb_post_ILjava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_Post_ILjava_lang_Object_);
+				return cb_post_ILjava_lang_Object_;
+			}
+
+			/// <summary>
+			/// p1 is a borrowed Java object reference, wrapped without taking ownership.
+			/// </summary>
+			static void n_Post_ILjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+			{
+				global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.Post (p0, p1);
+			}
+#pragma warning restore 0169
+
+			static IntPtr id_post_ILjava_lang_Object_;
+
+			static Delegate cb_post_ILjava_lang_Object_Landroid_os_Bundle_;
+#pragma warning disable 0169
+			static Delegate GetPost_ILjava_lang_Object_Landroid_os_Bundle_Handler ()
+			{
+				if (cb_post_ILjava_lang_Object_Landroid_os_Bundle_ == null)
+					cb_post_ILjava_lang_Object_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_Post_ILjava_lang_Object_Landroid_os_Bundle_);
+				return cb_post_ILjava_lang_Object_Landroid_os_Bundle_;
+			}
+
+			static void n_Post_ILjava_lang_Object_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
+			{
+				global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Android.OS.Bundle p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p2, JniHandleOwnership.DoNotTransfer);
+				__this.Post (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			static IntPtr id_post_ILjava_lang_Object_Landroid_os_Bundle_;
+
+			static Delegate cb_post_ILjava_lang_Object_I;
+#pragma warning disable 0169
+			static Delegate GetPost_ILjava_lang_Object_IHandler ()
+			{
+				if (cb_post_ILjava_lang_Object_I == null)
+					cb_post_ILjava_lang_Object_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, int>) n_Post_ILjava_lang_Object_I);
+				return cb_post_ILjava_lang_Object_I;
+			}
+
+			/// <summary>
+			/// The int p2 is forwarded unchanged.
+			/// </summary>
+			static void n_Post_ILjava_lang_Object_I (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2)
+			{
+				global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.MessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.Post (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			static IntPtr id_post_ILjava_lang_Object_I;
+
+		}
+	}
+}
