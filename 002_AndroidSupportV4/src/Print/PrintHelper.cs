@@ -55,6 +55,15 @@ namespace Android.Support.V4.Print
 				} finally {
 				}
 			}
+			[Register ("setColorMode", "(I)V", "GetSetColorMode_IHandler")]
+			set {
+				if (id_setColorMode_I == IntPtr.Zero)
+					id_setColorMode_I = JNIEnv.GetMethodID (class_ref, "setColorMode", "(I)V");
+				try {
+				JNIEnv.CallVoidMethod  (Handle, id_setColorMode_I, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		public int Orientation {
@@ -65,6 +74,15 @@ namespace Android.Support.V4.Print
 				try {
 				// Compare the result with OrientationLandscape (1) or OrientationPortrait (2).
 				return JNIEnv.CallIntMethod  (Handle, id_getOrientation);
+				} finally {
+				}
+			}
+			[Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler")]
+			set {
+				if (id_setOrientation_I == IntPtr.Zero)
+					id_setOrientation_I = JNIEnv.GetMethodID (class_ref, "setOrientation", "(I)V");
+				try {
+				JNIEnv.CallVoidMethod  (Handle, id_setOrientation_I, new JValue (value));
 				} finally {
 				}
 			}
@@ -80,6 +98,81 @@ namespace Android.Support.V4.Print
 				return JNIEnv.CallIntMethod  (Handle, id_getScaleMode);
 				} finally {
 				}
+			}
+			[Register ("setScaleMode", "(I)V", "GetSetScaleMode_IHandler")]
+			set {
+				if (id_setScaleMode_I == IntPtr.Zero)
+					id_setScaleMode_I = JNIEnv.GetMethodID (class_ref, "setScaleMode", "(I)V");
+				try {
+				JNIEnv.CallVoidMethod  (Handle, id_setScaleMode_I, new JValue (value));
+				} finally {
+				}
+			}
+		}
+
+		[Register ("printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V", "")]
+		public unsafe void PrintBitmap (string jobName, global::Android.Graphics.Bitmap bitmap)
+		{
+			if (id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V");
+			IntPtr native_jobName = JNIEnv.NewString (jobName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_jobName);
+				__args [1] = new JValue (bitmap);
+				JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jobName);
+			}
+		}
+
+		[Register ("printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V", "")]
+		public unsafe void PrintBitmap (string jobName, global::Android.Graphics.Bitmap bitmap, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback callback)
+		{
+			if (id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+				id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+			IntPtr native_jobName = JNIEnv.NewString (jobName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_jobName);
+				__args [1] = new JValue (bitmap);
+				__args [2] = new JValue (callback);
+				JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jobName);
+			}
+		}
+
+		[Register ("printBitmap", "(Ljava/lang/String;Landroid/net/Uri;)V", "")]
+		public unsafe void PrintBitmap (string jobName, global::Android.Net.Uri imageFile)
+		{
+			if (id_printBitmap_Ljava_lang_String_Landroid_net_Uri_ == IntPtr.Zero)
+				id_printBitmap_Ljava_lang_String_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/net/Uri;)V");
+			IntPtr native_jobName = JNIEnv.NewString (jobName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_jobName);
+				__args [1] = new JValue (imageFile);
+				JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_net_Uri_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jobName);
+			}
+		}
+
+		[Register ("printBitmap", "(Ljava/lang/String;Landroid/net/Uri;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V", "")]
+		public unsafe void PrintBitmap (string jobName, global::Android.Net.Uri imageFile, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback callback)
+		{
+			if (id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+				id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/net/Uri;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+			IntPtr native_jobName = JNIEnv.NewString (jobName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_jobName);
+				__args [1] = new JValue (imageFile);
+				__args [2] = new JValue (callback);
+				JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jobName);
 			}
 		}
 
@@ -114,6 +207,20 @@ namespace Android.Support.V4.Print
 		public const int ScaleModeFit = (int) 1;
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe PrintHelper (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue [] {
+				new JValue (context)}), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue [] {
+				new JValue (context)});
+		}
+
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		internal PrintHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

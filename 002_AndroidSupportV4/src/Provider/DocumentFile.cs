@@ -282,10 +282,67 @@ namespace Android.Support.V4.Provider
 #pragma warning restore 0169
 
 		static IntPtr id_findFile_Ljava_lang_String_;
+		[Register ("findFile", "(Ljava/lang/String;)Landroid/support/v4/provider/DocumentFile;", "GetFindFile_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Android.Support.V4.Provider.DocumentFile FindFile (string displayName)
+		{
+			if (id_findFile_Ljava_lang_String_ == IntPtr.Zero)
+				id_findFile_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "findFile", "(Ljava/lang/String;)Landroid/support/v4/provider/DocumentFile;");
+			IntPtr native_displayName = JNIEnv.NewString (displayName);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Provider.DocumentFile> (JNIEnv.CallObjectMethod  (Handle, id_findFile_Ljava_lang_String_, new JValue (native_displayName)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Provider.DocumentFile> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findFile", "(Ljava/lang/String;)Landroid/support/v4/provider/DocumentFile;"), new JValue (native_displayName)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_displayName);
+			}
+		}
+
 		static IntPtr id_fromFile_Ljava_io_File_;
 		static IntPtr id_fromSingleUri_Landroid_content_Context_Landroid_net_Uri_;
+		[Register ("fromSingleUri", "(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;", "")]
+		public static unsafe global::Android.Support.V4.Provider.DocumentFile FromSingleUri (global::Android.Content.Context context, global::Android.Net.Uri singleUri)
+		{
+			if (id_fromSingleUri_Landroid_content_Context_Landroid_net_Uri_ == IntPtr.Zero)
+				id_fromSingleUri_Landroid_content_Context_Landroid_net_Uri_ = JNIEnv.GetStaticMethodID (class_ref, "fromSingleUri", "(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (singleUri);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Provider.DocumentFile> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromSingleUri_Landroid_content_Context_Landroid_net_Uri_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_fromTreeUri_Landroid_content_Context_Landroid_net_Uri_;
+		[Register ("fromTreeUri", "(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;", "")]
+		public static unsafe global::Android.Support.V4.Provider.DocumentFile FromTreeUri (global::Android.Content.Context context, global::Android.Net.Uri treeUri)
+		{
+			if (id_fromTreeUri_Landroid_content_Context_Landroid_net_Uri_ == IntPtr.Zero)
+				id_fromTreeUri_Landroid_content_Context_Landroid_net_Uri_ = JNIEnv.GetStaticMethodID (class_ref, "fromTreeUri", "(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (treeUri);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Provider.DocumentFile> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromTreeUri_Landroid_content_Context_Landroid_net_Uri_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_isDocumentUri_Landroid_content_Context_Landroid_net_Uri_;
+		[Register ("isDocumentUri", "(Landroid/content/Context;Landroid/net/Uri;)Z", "")]
+		public static unsafe bool IsDocumentUri (global::Android.Content.Context context, global::Android.Net.Uri uri)
+		{
+			if (id_isDocumentUri_Landroid_content_Context_Landroid_net_Uri_ == IntPtr.Zero)
+				id_isDocumentUri_Landroid_content_Context_Landroid_net_Uri_ = JNIEnv.GetStaticMethodID (class_ref, "isDocumentUri", "(Landroid/content/Context;Landroid/net/Uri;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (uri);
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isDocumentUri_Landroid_content_Context_Landroid_net_Uri_, __args);
+			} finally {
+			}
+		}
 		static Delegate cb_lastModified;
 		#pragma warning disable 0169
 		static Delegate GetLastModifiedHandler ()

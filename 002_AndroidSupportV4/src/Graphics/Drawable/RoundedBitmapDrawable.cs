@@ -158,6 +158,18 @@ namespace Android.Support.V4.Graphics.Drawable {
 				} finally {
 				}
 			}
+			[Register ("setAlpha", "(I)V", "GetSetAlpha_IHandler")]
+			set {
+				if (id_setAlpha_I == IntPtr.Zero)
+					id_setAlpha_I = JNIEnv.GetMethodID (class_ref, "setAlpha", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAlpha_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -747,6 +759,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_draw_Landroid_graphics_Canvas_;
+		[Register ("draw", "(Landroid/graphics/Canvas;)V", "GetDraw_Landroid_graphics_Canvas_Handler")]
+		public override unsafe void Draw (global::Android.Graphics.Canvas canvas)
+		{
+			if (id_draw_Landroid_graphics_Canvas_ == IntPtr.Zero)
+				id_draw_Landroid_graphics_Canvas_ = JNIEnv.GetMethodID (class_ref, "draw", "(Landroid/graphics/Canvas;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_draw_Landroid_graphics_Canvas_, new JValue (canvas));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "draw", "(Landroid/graphics/Canvas;)V"), new JValue (canvas));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='setAntiAlias' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		static Delegate cb_setAntiAlias_Z;
@@ -772,6 +797,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_setAntiAlias_Z;
+		[Register ("setAntiAlias", "(Z)V", "GetSetAntiAlias_ZHandler")]
+		public virtual unsafe void SetAntiAlias (bool aa)
+		{
+			if (id_setAntiAlias_Z == IntPtr.Zero)
+				id_setAntiAlias_Z = JNIEnv.GetMethodID (class_ref, "setAntiAlias", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAntiAlias_Z, new JValue (aa));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAntiAlias", "(Z)V"), new JValue (aa));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='setMipMap' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		static Delegate cb_setMipMap_Z;
@@ -797,6 +835,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_setMipMap_Z;
+		[Register ("setMipMap", "(Z)V", "GetSetMipMap_ZHandler")]
+		public virtual unsafe void SetMipMap (bool mipMap)
+		{
+			if (id_setMipMap_Z == IntPtr.Zero)
+				id_setMipMap_Z = JNIEnv.GetMethodID (class_ref, "setMipMap", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMipMap_Z, new JValue (mipMap));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMipMap", "(Z)V"), new JValue (mipMap));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='setTargetDensity' and count(parameter)=1 and parameter[1][@type='android.graphics.Canvas']]"
 		static Delegate cb_setTargetDensity_Landroid_graphics_Canvas_;
@@ -826,6 +877,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_setTargetDensity_Landroid_graphics_Canvas_;
+		[Register ("setTargetDensity", "(Landroid/graphics/Canvas;)V", "GetSetTargetDensity_Landroid_graphics_Canvas_Handler")]
+		public virtual unsafe void SetTargetDensity (global::Android.Graphics.Canvas canvas)
+		{
+			if (id_setTargetDensity_Landroid_graphics_Canvas_ == IntPtr.Zero)
+				id_setTargetDensity_Landroid_graphics_Canvas_ = JNIEnv.GetMethodID (class_ref, "setTargetDensity", "(Landroid/graphics/Canvas;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTargetDensity_Landroid_graphics_Canvas_, new JValue (canvas));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTargetDensity", "(Landroid/graphics/Canvas;)V"), new JValue (canvas));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='setTargetDensity' and count(parameter)=1 and parameter[1][@type='android.util.DisplayMetrics']]"
 		static Delegate cb_setTargetDensity_Landroid_util_DisplayMetrics_;
@@ -854,6 +918,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_setTargetDensity_Landroid_util_DisplayMetrics_;
+		[Register ("setTargetDensity", "(Landroid/util/DisplayMetrics;)V", "GetSetTargetDensity_Landroid_util_DisplayMetrics_Handler")]
+		public virtual unsafe void SetTargetDensity (global::Android.Util.DisplayMetrics metrics)
+		{
+			if (id_setTargetDensity_Landroid_util_DisplayMetrics_ == IntPtr.Zero)
+				id_setTargetDensity_Landroid_util_DisplayMetrics_ = JNIEnv.GetMethodID (class_ref, "setTargetDensity", "(Landroid/util/DisplayMetrics;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTargetDensity_Landroid_util_DisplayMetrics_, new JValue (metrics));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTargetDensity", "(Landroid/util/DisplayMetrics;)V"), new JValue (metrics));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='setTargetDensity' and count(parameter)=1 and parameter[1][@type='int']]"
 		static Delegate cb_setTargetDensity_I;
@@ -880,6 +957,19 @@ namespace Android.Support.V4.Graphics.Drawable {
 #pragma warning restore 0169
 
 		static IntPtr id_setTargetDensity_I;
+		[Register ("setTargetDensity", "(I)V", "GetSetTargetDensity_IHandler")]
+		public virtual unsafe void SetTargetDensity (int density)
+		{
+			if (id_setTargetDensity_I == IntPtr.Zero)
+				id_setTargetDensity_I = JNIEnv.GetMethodID (class_ref, "setTargetDensity", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTargetDensity_I, new JValue (density));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTargetDensity", "(I)V"), new JValue (density));
+			} finally {
+			}
+		}
 
 	}
 }

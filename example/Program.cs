@@ -1,0 +1,49 @@
+// The host's part: objects that Java hands to an app, then the app's use of the library, then
+// the stand-in's call log of what reached "Java" and what Java called back.
+using System;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Support.V4.Graphics.Drawable;
+using Android.Support.V4.Print;
+using Android.Support.V4.Provider;
+
+namespace Example
+{
+	class PrintDone : Java.Lang.Object, PrintHelper.IOnPrintFinishCallback
+	{
+		public void OnFinish ()
+		{
+			Console.WriteLine ("app: printing finished");
+		}
+	}
+
+	static class Program
+	{
+		static T FromJava<T> (string className) where T : class, IJavaObject
+		{
+			return Java.Lang.Object.GetObject<T> (JavaVM.NewObject (className), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static void Main (string [] args)
+		{
+			string job = args.Length > 0 ? args [0] : "holiday photo";
+			var context = FromJava<Context> ("android/content/Context");
+
+			var printer = new PrintHelper (context);
+			printer.Orientation = PrintHelper.OrientationLandscape;
+			var done = new PrintDone ();
+			printer.PrintBitmap (job, FromJava<Bitmap> ("android/graphics/Bitmap"), done);
+			JavaVM.Invoke (done.Handle, "onFinish", "()V");
+
+			var folder = FromJava<DocumentFile> ("android/support/v4/provider/DocumentFile");
+			folder.FindFile (job + ".png");
+
+			var avatar = FromJava<RoundedBitmapDrawable> ("android/support/v4/graphics/drawable/RoundedBitmapDrawable");
+			avatar.Circular = true;
+			Console.WriteLine ("app: orientation " + printer.Orientation + ", circular " + avatar.Circular);
+
+			Console.WriteLine (CallLog.Text);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in of the Android platform: android.content classes, plain peers of Java objects.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public class Context : Java.Lang.Object
+	{
+		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in of the Android platform: android.util classes, plain peers of Java objects.
+using System;
+using Android.Runtime;
+
+namespace Android.Util
+{
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw=true)]
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		public DisplayMetrics (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
