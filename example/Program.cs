@@ -5,6 +5,7 @@ using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Support.V4.Graphics.Drawable;
+using Android.Support.V4.Media;
 using Android.Support.V4.Print;
 using Android.Support.V4.Provider;
 
@@ -16,6 +17,17 @@ namespace Example
 		{
 			Console.WriteLine ("app: printing finished");
 		}
+	}
+
+	class Player : TransportPerformer
+	{
+		public override long OnGetCurrentPosition () { return 0; }
+		public override long OnGetDuration () { return 0; }
+		public override bool OnIsPlaying () { return false; }
+		public override void OnPause () { }
+		public override void OnSeekTo (long pos) { Console.WriteLine ("app: seek to " + pos); }
+		public override void OnStart () { }
+		public override void OnStop () { }
 	}
 
 	static class Program
@@ -41,6 +53,11 @@ namespace Example
 
 			var avatar = FromJava<RoundedBitmapDrawable> ("android/support/v4/graphics/drawable/RoundedBitmapDrawable");
 			avatar.Circular = true;
+			var player = new Player ();
+			var mediator = new TransportMediator (FromJava<Android.Views.View> ("android/view/View"), player);
+			mediator.SeekTo (job.Length * 1000);
+			JavaVM.Invoke (player.Handle, "onSeekTo", "(J)V", job.Length * 1000L);
+
 			Console.WriteLine ("app: orientation " + printer.Orientation + ", circular " + avatar.Circular);
 
 			Console.WriteLine (CallLog.Text);

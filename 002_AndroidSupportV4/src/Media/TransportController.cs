@@ -452,9 +452,38 @@ namespace Android.Support.V4.Media
 			}
 		}
 
+		[global::Android.Runtime.Register ("registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V", "GetRegisterStateListener_Landroid_support_v4_media_TransportStateListener_Handler")]
+		public override void RegisterStateListener (global::Android.Support.V4.Media.TransportStateListener listener)
+		{
+			if (id_registerStateListener_Landroid_support_v4_media_TransportStateListener_ == IntPtr.Zero)
+				id_registerStateListener_Landroid_support_v4_media_TransportStateListener_ = JNIEnv.GetMethodID (class_ref, "registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_registerStateListener_Landroid_support_v4_media_TransportStateListener_, new JValue (listener));
+			} finally {
+			}
+		}
 
+		[global::Android.Runtime.Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+		public override void SeekTo (long pos)
+		{
+			if (id_seekTo_J == IntPtr.Zero)
+				id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, new JValue (pos));
+			} finally {
+			}
+		}
 
-
+		[global::Android.Runtime.Register ("unregisterStateListener", "(Landroid/support/v4/media/TransportStateListener;)V", "GetUnregisterStateListener_Landroid_support_v4_media_TransportStateListener_Handler")]
+		public override void UnregisterStateListener (global::Android.Support.V4.Media.TransportStateListener listener)
+		{
+			if (id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_ == IntPtr.Zero)
+				id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_ = JNIEnv.GetMethodID (class_ref, "unregisterStateListener", "(Landroid/support/v4/media/TransportStateListener;)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_, new JValue (listener));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportController']/method[@name='startPlaying' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("startPlaying", "()V", "GetStartPlayingHandler")]

@@ -82,10 +82,46 @@ namespace Android.Support.V4.Media {
 		protected TransportMediator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
-		/// These two constructor IDs are declared but nothing in this file reads them.
+		/// A mediator is made for the view or activity whose media keys it handles, with the
+		/// performer that Java calls back for each transport action.
 		/// </summary>
 		static IntPtr id_ctor_Landroid_view_View_Landroid_support_v4_media_TransportPerformer_;
+		[Register (".ctor", "(Landroid/view/View;Landroid/support/v4/media/TransportPerformer;)V", "")]
+		public unsafe TransportMediator (global::Android.Views.View view, global::Android.Support.V4.Media.TransportPerformer callbacks)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (view), new JValue (callbacks) };
+			if (GetType () != typeof (TransportMediator)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/View;Landroid/support/v4/media/TransportPerformer;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/View;Landroid/support/v4/media/TransportPerformer;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_view_View_Landroid_support_v4_media_TransportPerformer_ == IntPtr.Zero)
+				id_ctor_Landroid_view_View_Landroid_support_v4_media_TransportPerformer_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;Landroid/support/v4/media/TransportPerformer;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_Landroid_support_v4_media_TransportPerformer_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_Landroid_support_v4_media_TransportPerformer_, __args);
+		}
+
 		static IntPtr id_ctor_Landroid_app_Activity_Landroid_support_v4_media_TransportPerformer_;
+		[Register (".ctor", "(Landroid/app/Activity;Landroid/support/v4/media/TransportPerformer;)V", "")]
+		public unsafe TransportMediator (global::Android.App.Activity context, global::Android.Support.V4.Media.TransportPerformer callbacks)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (callbacks) };
+			if (GetType () != typeof (TransportMediator)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Landroid/support/v4/media/TransportPerformer;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Landroid/support/v4/media/TransportPerformer;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_app_Activity_Landroid_support_v4_media_TransportPerformer_ == IntPtr.Zero)
+				id_ctor_Landroid_app_Activity_Landroid_support_v4_media_TransportPerformer_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Landroid/support/v4/media/TransportPerformer;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Landroid_support_v4_media_TransportPerformer_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Landroid_support_v4_media_TransportPerformer_, __args);
+		}
 
 		/// <summary>
 		/// Each cb_ field holds the delegate handed to the runtime for one Java method, so it must
@@ -108,6 +144,21 @@ namespace Android.Support.V4.Media {
 		static IntPtr id_destroy;
 		static Delegate cb_dispatchKeyEvent_Landroid_view_KeyEvent_;
 		static IntPtr id_dispatchKeyEvent_Landroid_view_KeyEvent_;
+		[Register ("dispatchKeyEvent", "(Landroid/view/KeyEvent;)Z", "GetDispatchKeyEvent_Landroid_view_KeyEvent_Handler")]
+		public virtual unsafe bool DispatchKeyEvent (global::Android.Views.KeyEvent evt)
+		{
+			if (id_dispatchKeyEvent_Landroid_view_KeyEvent_ == IntPtr.Zero)
+				id_dispatchKeyEvent_Landroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "dispatchKeyEvent", "(Landroid/view/KeyEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (evt);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_dispatchKeyEvent_Landroid_view_KeyEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchKeyEvent", "(Landroid/view/KeyEvent;)Z"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_pausePlaying;
 		static IntPtr id_pausePlaying;
 		static Delegate cb_refreshState;
@@ -468,6 +519,20 @@ namespace Android.Support.V4.Media {
 			__this.RegisterStateListener (listener);
 		}
 
+		[Register ("registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V", "GetRegisterStateListener_Landroid_support_v4_media_TransportStateListener_Handler")]
+		public override unsafe void RegisterStateListener (global::Android.Support.V4.Media.TransportStateListener listener)
+		{
+			if (id_registerStateListener_Landroid_support_v4_media_TransportStateListener_ == IntPtr.Zero)
+				id_registerStateListener_Landroid_support_v4_media_TransportStateListener_ = JNIEnv.GetMethodID (class_ref, "registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_registerStateListener_Landroid_support_v4_media_TransportStateListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
+
 		static Delegate GetSeekTo_JHandler ()
 		{
 			if (cb_seekTo_J == null)
@@ -482,6 +547,20 @@ namespace Android.Support.V4.Media {
 		{
 			global::Android.Support.V4.Media.TransportMediator __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.TransportMediator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SeekTo (pos);
+		}
+
+		[Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+		public override unsafe void SeekTo (long pos)
+		{
+			if (id_seekTo_J == IntPtr.Zero)
+				id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, new JValue (pos));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seekTo", "(J)V"), new JValue (pos));
+			} finally {
+			}
 		}
 
 		static Delegate GetStartPlayingHandler ()
@@ -560,6 +639,20 @@ namespace Android.Support.V4.Media {
 			global::Android.Support.V4.Media.TransportMediator __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.TransportMediator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V4.Media.TransportStateListener listener = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.TransportStateListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.UnregisterStateListener (listener);
+		}
+
+		[Register ("unregisterStateListener", "(Landroid/support/v4/media/TransportStateListener;)V", "GetUnregisterStateListener_Landroid_support_v4_media_TransportStateListener_Handler")]
+		public override unsafe void UnregisterStateListener (global::Android.Support.V4.Media.TransportStateListener listener)
+		{
+			if (id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_ == IntPtr.Zero)
+				id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_ = JNIEnv.GetMethodID (class_ref, "unregisterStateListener", "(Landroid/support/v4/media/TransportStateListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_unregisterStateListener_Landroid_support_v4_media_TransportStateListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unregisterStateListener", "(Landroid/support/v4/media/TransportStateListener;)V"), new JValue (listener));
+			} finally {
+			}
 		}
 
 	}

@@ -71,6 +71,21 @@ namespace Android.Support.V4.Media
 
 		static IntPtr id_onAudioFocusChange_I;
 		static Delegate cb_onAudioFocusChange_I;
+		[Register ("onAudioFocusChange", "(I)V", "GetOnAudioFocusChange_IHandler")]
+		public virtual unsafe void OnAudioFocusChange (int focusChange)
+		{
+			if (id_onAudioFocusChange_I == IntPtr.Zero)
+				id_onAudioFocusChange_I = JNIEnv.GetMethodID (class_ref, "onAudioFocusChange", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (focusChange);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAudioFocusChange_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAudioFocusChange", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onGetBufferPercentage;
 		static Delegate cb_onGetBufferPercentage;
@@ -138,9 +153,41 @@ namespace Android.Support.V4.Media
 
 		static IntPtr id_onMediaButtonDown_ILandroid_view_KeyEvent_;
 		static Delegate cb_onMediaButtonDown_ILandroid_view_KeyEvent_;
+		[Register ("onMediaButtonDown", "(ILandroid/view/KeyEvent;)Z", "GetOnMediaButtonDown_ILandroid_view_KeyEvent_Handler")]
+		public virtual unsafe bool OnMediaButtonDown (int keyCode, global::Android.Views.KeyEvent evt)
+		{
+			if (id_onMediaButtonDown_ILandroid_view_KeyEvent_ == IntPtr.Zero)
+				id_onMediaButtonDown_ILandroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "onMediaButtonDown", "(ILandroid/view/KeyEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (keyCode);
+				__args [1] = new JValue (evt);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onMediaButtonDown_ILandroid_view_KeyEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMediaButtonDown", "(ILandroid/view/KeyEvent;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onMediaButtonUp_ILandroid_view_KeyEvent_;
 		static Delegate cb_onMediaButtonUp_ILandroid_view_KeyEvent_;
+		[Register ("onMediaButtonUp", "(ILandroid/view/KeyEvent;)Z", "GetOnMediaButtonUp_ILandroid_view_KeyEvent_Handler")]
+		public virtual unsafe bool OnMediaButtonUp (int keyCode, global::Android.Views.KeyEvent evt)
+		{
+			if (id_onMediaButtonUp_ILandroid_view_KeyEvent_ == IntPtr.Zero)
+				id_onMediaButtonUp_ILandroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "onMediaButtonUp", "(ILandroid/view/KeyEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (keyCode);
+				__args [1] = new JValue (evt);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onMediaButtonUp_ILandroid_view_KeyEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMediaButtonUp", "(ILandroid/view/KeyEvent;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onPause;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportPerformer']/method[@name='onPause' and count(parameter)=0]"

@@ -81,6 +81,16 @@ namespace Android.Support.V4.Media
 		}
 
 		static IntPtr id_onSeekTo_J;
+		[Register ("onSeekTo", "(J)V", "GetOnSeekTo_JHandler")]
+		public override unsafe void OnSeekTo (long pos)
+		{
+			if (id_onSeekTo_J == IntPtr.Zero)
+				id_onSeekTo_J = JNIEnv.GetMethodID (class_ref, "onSeekTo", "(J)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onSeekTo_J, new JValue (pos));
+			} finally {
+			}
+		}
 
 		static IntPtr id_onStart;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportPerformer']/method[@name='onStart' and count(parameter)=0]"

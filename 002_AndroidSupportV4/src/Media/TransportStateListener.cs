@@ -67,9 +67,39 @@ namespace Android.Support.V4.Media
 
 		static IntPtr id_onPlayingChanged_Landroid_support_v4_media_TransportController_;
 		static Delegate cb_onPlayingChanged_Landroid_support_v4_media_TransportController_;
+		[Register ("onPlayingChanged", "(Landroid/support/v4/media/TransportController;)V", "GetOnPlayingChanged_Landroid_support_v4_media_TransportController_Handler")]
+		public virtual unsafe void OnPlayingChanged (global::Android.Support.V4.Media.TransportController controller)
+		{
+			if (id_onPlayingChanged_Landroid_support_v4_media_TransportController_ == IntPtr.Zero)
+				id_onPlayingChanged_Landroid_support_v4_media_TransportController_ = JNIEnv.GetMethodID (class_ref, "onPlayingChanged", "(Landroid/support/v4/media/TransportController;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (controller);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPlayingChanged_Landroid_support_v4_media_TransportController_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayingChanged", "(Landroid/support/v4/media/TransportController;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onTransportControlsChanged_Landroid_support_v4_media_TransportController_;
 		static Delegate cb_onTransportControlsChanged_Landroid_support_v4_media_TransportController_;
+		[Register ("onTransportControlsChanged", "(Landroid/support/v4/media/TransportController;)V", "GetOnTransportControlsChanged_Landroid_support_v4_media_TransportController_Handler")]
+		public virtual unsafe void OnTransportControlsChanged (global::Android.Support.V4.Media.TransportController controller)
+		{
+			if (id_onTransportControlsChanged_Landroid_support_v4_media_TransportController_ == IntPtr.Zero)
+				id_onTransportControlsChanged_Landroid_support_v4_media_TransportController_ = JNIEnv.GetMethodID (class_ref, "onTransportControlsChanged", "(Landroid/support/v4/media/TransportController;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (controller);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onTransportControlsChanged_Landroid_support_v4_media_TransportController_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransportControlsChanged", "(Landroid/support/v4/media/TransportController;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// The delegate is created on first request and reused, so the runtime registers one native
