@@ -15,4 +15,10 @@ namespace Android.Views
 	{
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
+	public class ViewGroup : View
+	{
+		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
