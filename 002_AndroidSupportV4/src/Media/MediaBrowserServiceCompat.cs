@@ -4,8 +4,6 @@ using System.Text;
 using Android.Runtime;
 using Android.Net;
 using Android.OS;
-using Android.Provider;
-using Android.Support.V4.Text;
 using Android.Support.V4.Graphics.Drawable;
 using Java.Interop;
 using Java.IO;
@@ -119,6 +117,19 @@ namespace Android.Support.V4.Media
 				} finally {
 				}
 			}
+			[Register ("setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V", "GetSetSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_Handler")]
+			set {
+				if (id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_ == IntPtr.Zero)
+					id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_ = JNIEnv.GetMethodID (class_ref, "setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_;
@@ -168,6 +179,26 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_;
+		[Register ("dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V", "GetDump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void Dump (Java.IO.FileDescriptor fd, Java.IO.PrintWriter writer, string[] args)
+		{
+			if (id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V");
+			IntPtr native_args = JNIEnv.NewArray (args);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (fd);
+				__args [1] = new JValue (writer);
+				__args [2] = new JValue (native_args);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_args);
+			}
+		}
 		static Delegate cb_notifyChildrenChanged_Ljava_lang_String_;
 		static Delegate GetNotifyChildrenChanged_Ljava_lang_String_Handler ()
 		{
@@ -185,6 +216,24 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_notifyChildrenChanged_Ljava_lang_String_;
+		[Register ("notifyChildrenChanged", "(Ljava/lang/String;)V", "GetNotifyChildrenChanged_Ljava_lang_String_Handler")]
+		public virtual unsafe void NotifyChildrenChanged (string parentId)
+		{
+			if (id_notifyChildrenChanged_Ljava_lang_String_ == IntPtr.Zero)
+				id_notifyChildrenChanged_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyChildrenChanged", "(Ljava/lang/String;)V");
+			IntPtr native_parentId = JNIEnv.NewString (parentId);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_parentId);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_notifyChildrenChanged_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyChildrenChanged", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_parentId);
+			}
+		}
 		static Delegate cb_notifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_;
 		static Delegate GetNotifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_Handler ()
 		{
@@ -203,6 +252,25 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_notifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_;
+		[Register ("notifyChildrenChanged", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetNotifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void NotifyChildrenChanged (string parentId, Android.OS.Bundle options)
+		{
+			if (id_notifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_notifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "notifyChildrenChanged", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_parentId = JNIEnv.NewString (parentId);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_parentId);
+				__args [1] = new JValue (options);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_notifyChildrenChanged_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyChildrenChanged", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_parentId);
+			}
+		}
 		static Delegate cb_onBind_Landroid_content_Intent_;
 		static Delegate GetOnBind_Landroid_content_Intent_Handler ()
 		{
@@ -221,6 +289,22 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_onBind_Landroid_content_Intent_;
+		[Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+		public virtual unsafe global::Android.OS.IBinder OnBind (Android.Content.Intent intent)
+		{
+			if (id_onBind_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onBind_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (intent);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_onBind_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_onGetRoot_Ljava_lang_String_ILandroid_os_Bundle_;
 		static Delegate GetOnGetRoot_Ljava_lang_String_ILandroid_os_Bundle_Handler ()
 		{
@@ -292,6 +376,26 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_onLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Landroid_os_Bundle_;
+		[Register ("onLoadChildren", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;Landroid/os/Bundle;)V", "GetOnLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnLoadChildren (string parentId, global::Android.Support.V4.Media.MediaBrowserServiceCompat.Result result, Android.OS.Bundle options)
+		{
+			if (id_onLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onLoadChildren", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;Landroid/os/Bundle;)V");
+			IntPtr native_parentId = JNIEnv.NewString (parentId);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_parentId);
+				__args [1] = new JValue (result);
+				__args [2] = new JValue (options);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadChildren", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_parentId);
+			}
+		}
 		static Delegate cb_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_;
 		static Delegate GetOnLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Handler ()
 		{
@@ -310,6 +414,25 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 		static IntPtr id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_;
+		[Register ("onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V", "GetOnLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Handler")]
+		public virtual unsafe void OnLoadItem (string itemId, global::Android.Support.V4.Media.MediaBrowserServiceCompat.Result result)
+		{
+			if (id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_ == IntPtr.Zero)
+				id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_ = JNIEnv.GetMethodID (class_ref, "onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_itemId);
+				__args [1] = new JValue (result);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
 
 		[Register ("android/support/v4/media/MediaBrowserServiceCompat$BrowserRoot", DoNotGenerateAcw=true)]
 		public sealed class BrowserRoot : Java.Lang.Object
@@ -427,6 +550,22 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_onBind_Landroid_content_Intent_;
+			[Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+			public virtual unsafe global::Android.OS.IBinder OnBind (Android.Content.Intent p0)
+			{
+				if (id_onBind_Landroid_content_Intent_ == IntPtr.Zero)
+					id_onBind_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_onBind_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			static Delegate cb_onCreate;
 			static Delegate GetOnCreateHandler ()
 			{
@@ -539,6 +678,22 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_sendResult_Ljava_lang_Object_;
+			[Register ("sendResult", "(Ljava/lang/Object;)V", "GetSendResult_Ljava_lang_Object_Handler")]
+			public virtual unsafe void SendResult (Java.Lang.Object result)
+			{
+				if (id_sendResult_Ljava_lang_Object_ == IntPtr.Zero)
+					id_sendResult_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "sendResult", "(Ljava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (result);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_sendResult_Ljava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendResult", "(Ljava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		[Register ("android/support/v4/media/MediaBrowserServiceCompat$ServiceCallbacks", DoNotGenerateAcw=true)]
@@ -644,6 +799,19 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			IntPtr id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_;
+			public unsafe void OnConnect (string p0, Android.Support.V4.Media.Session.MediaSessionCompat.Token p1, Android.OS.Bundle p2)
+			{
+				if (id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onConnect", "(Ljava/lang/String;Landroid/support/v4/media/session/MediaSessionCompat$Token;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_, __args);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+
 			static Delegate cb_onConnectFailed;
 			static Delegate GetOnConnectFailedHandler ()
 			{
@@ -690,6 +858,20 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			IntPtr id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_;
+			public unsafe void OnLoadChildren (string p0, IList<global::Android.Support.V4.Media.MediaBrowserCompat.MediaItem> p1, Android.OS.Bundle p2)
+			{
+				if (id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onLoadChildren", "(Ljava/lang/String;Ljava/util/List;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = Android.Runtime.JavaList<global::Android.Support.V4.Media.MediaBrowserCompat.MediaItem>.ToLocalJniHandle (p1);
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_, __args);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		// MediaBrowserServiceCompat.ServiceCallbacks
@@ -785,6 +967,26 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_;
+			[Register ("onConnect", "(Ljava/lang/String;Landroid/support/v4/media/session/MediaSessionCompat$Token;Landroid/os/Bundle;)V", "GetOnConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnConnect (string p0, global::Android.Support.V4.Media.Session.MediaSessionCompat.Token p1, global::Android.OS.Bundle p2)
+			{
+				if (id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onConnect", "(Ljava/lang/String;Landroid/support/v4/media/session/MediaSessionCompat$Token;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onConnect", "(Ljava/lang/String;Landroid/support/v4/media/session/MediaSessionCompat$Token;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_onConnectFailed;
 			static Delegate GetOnConnectFailedHandler ()
 			{
@@ -838,6 +1040,28 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_;
+			[Register ("onLoadChildren", "(Ljava/lang/String;Ljava/util/List;Landroid/os/Bundle;)V", "GetOnLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnLoadChildren (string p0, IList<global::Android.Support.V4.Media.MediaBrowserCompat.MediaItem> p1, global::Android.OS.Bundle p2)
+			{
+				if (id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onLoadChildren", "(Ljava/lang/String;Ljava/util/List;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = global::Android.Runtime.JavaList<global::Android.Support.V4.Media.MediaBrowserCompat.MediaItem>.ToLocalJniHandle (p1);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (native_p1);
+					__args [2] = new JValue (p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onLoadChildren_Ljava_lang_String_Ljava_util_List_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadChildren", "(Ljava/lang/String;Ljava/util/List;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		[Register ("android/support/v4/media/MediaBrowserServiceCompat$ServiceHandler", DoNotGenerateAcw=true)]

@@ -9,4 +9,16 @@ namespace Android.App
 	{
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/app/Service", DoNotGenerateAcw=true)]
+	public abstract class Service : Android.Content.Context
+	{
+		public Service (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw=true)]
+	public sealed class PendingIntent : Java.Lang.Object
+	{
+		public PendingIntent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

@@ -9,4 +9,10 @@ namespace Android.Content
 	{
 		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
+	public class Intent : Java.Lang.Object
+	{
+		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

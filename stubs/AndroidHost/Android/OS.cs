@@ -9,4 +9,54 @@ namespace Android.OS
 	{
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/os/IBinder", DoNotGenerateAcw=true)]
+	public interface IBinder : IJavaObject
+	{
+	}
+
+	[Register ("android/os/IInterface", DoNotGenerateAcw=true)]
+	public interface IInterface : IJavaObject
+	{
+		IBinder AsBinder ();
+	}
+
+	[Register ("android/os/Binder", DoNotGenerateAcw=true)]
+	public class Binder : Java.Lang.Object, IBinder
+	{
+		public Binder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		protected virtual bool OnTransact (int code, Parcel data, Parcel reply, int flags)
+		{
+			return false;
+		}
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
+	public sealed class Parcel : Java.Lang.Object
+	{
+		public Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable", DoNotGenerateAcw=true)]
+	public interface IParcelable : IJavaObject
+	{
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw=true)]
+	public interface IParcelableCreator : IJavaObject
+	{
+	}
+
+	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
+	public class Handler : Java.Lang.Object
+	{
+		public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/ResultReceiver", DoNotGenerateAcw=true)]
+	public class ResultReceiver : Java.Lang.Object, IParcelable
+	{
+		public ResultReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

@@ -1284,6 +1284,26 @@ namespace Android.Support.V4.Media.Session {
 				__this.AdjustVolume (p0, p1, p2);
 			}
 
+			[Register ("adjustVolume", "(IILjava/lang/String;)V", "GetAdjustVolume_IILjava_lang_String_Handler")]
+			public virtual unsafe void AdjustVolume (int p0, int p1, string p2)
+			{
+				if (id_adjustVolume_IILjava_lang_String_ == IntPtr.Zero)
+					id_adjustVolume_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "adjustVolume", "(IILjava/lang/String;)V");
+				IntPtr native_p2 = JNIEnv.NewString (p2);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (native_p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_adjustVolume_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustVolume", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
 			static Delegate cb_asBinder;
 			static IntPtr id_asBinder;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub.Proxy']/method[@name='asBinder' and count(parameter)=0]"
@@ -1455,6 +1475,25 @@ namespace Android.Support.V4.Media.Session {
 				__this.PlayFromMediaId (p0, p1);
 			}
 
+			[Register ("playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void PlayFromMediaId (string p0, global::Android.OS.Bundle p1)
+			{
+				if (id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 			static IntPtr id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 
@@ -1473,6 +1512,25 @@ namespace Android.Support.V4.Media.Session {
 				__this.PlayFromSearch (p0, p1);
 			}
 
+			[Register ("playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void PlayFromSearch (string p0, global::Android.OS.Bundle p1)
+			{
+				if (id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
 			static IntPtr id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
 
@@ -1491,6 +1549,23 @@ namespace Android.Support.V4.Media.Session {
 				__this.PlayFromUri (p0, p1);
 			}
 
+			[Register ("playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V", "GetPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void PlayFromUri (global::Android.Net.Uri p0, global::Android.OS.Bundle p1)
+			{
+				if (id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_previous;
 			static IntPtr id_previous;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub.Proxy']/method[@name='previous' and count(parameter)=0]"
@@ -1538,6 +1613,22 @@ namespace Android.Support.V4.Media.Session {
 				__this.Rate (p0);
 			}
 
+			[Register ("rate", "(Landroid/support/v4/media/RatingCompat;)V", "GetRate_Landroid_support_v4_media_RatingCompat_Handler")]
+			public virtual unsafe void Rate (global::Android.Support.V4.Media.RatingCompat p0)
+			{
+				if (id_rate_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+					id_rate_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "rate", "(Landroid/support/v4/media/RatingCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_rate_Landroid_support_v4_media_RatingCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rate", "(Landroid/support/v4/media/RatingCompat;)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
 			static IntPtr id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
 
@@ -1555,6 +1646,22 @@ namespace Android.Support.V4.Media.Session {
 				__this.RegisterCallbackListener (p0);
 			}
 
+			[Register ("registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetRegisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public virtual unsafe void RegisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback p0)
+			{
+				if (id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_rewind;
 			static IntPtr id_rewind;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub.Proxy']/method[@name='rewind' and count(parameter)=0]"
@@ -1601,6 +1708,22 @@ namespace Android.Support.V4.Media.Session {
 				__this.SeekTo (p0);
 			}
 
+			[Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+			public virtual unsafe void SeekTo (long p0)
+			{
+				if (id_seekTo_J == IntPtr.Zero)
+					id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seekTo", "(J)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 			static IntPtr id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 
@@ -1619,6 +1742,25 @@ namespace Android.Support.V4.Media.Session {
 				__this.SendCustomAction (p0, p1);
 			}
 
+			[Register ("sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void SendCustomAction (string p0, global::Android.OS.Bundle p1)
+			{
+				if (id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_sendMediaButton_Landroid_view_KeyEvent_;
 			static IntPtr id_sendMediaButton_Landroid_view_KeyEvent_;
 
@@ -1637,6 +1779,22 @@ namespace Android.Support.V4.Media.Session {
 				return __ret;
 			}
 
+			[Register ("sendMediaButton", "(Landroid/view/KeyEvent;)Z", "GetSendMediaButton_Landroid_view_KeyEvent_Handler")]
+			public virtual unsafe bool SendMediaButton (global::Android.Views.KeyEvent p0)
+			{
+				if (id_sendMediaButton_Landroid_view_KeyEvent_ == IntPtr.Zero)
+					id_sendMediaButton_Landroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "sendMediaButton", "(Landroid/view/KeyEvent;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_sendMediaButton_Landroid_view_KeyEvent_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMediaButton", "(Landroid/view/KeyEvent;)Z"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_setVolumeTo_IILjava_lang_String_;
 			static IntPtr id_setVolumeTo_IILjava_lang_String_;
 
@@ -1654,6 +1812,26 @@ namespace Android.Support.V4.Media.Session {
 				__this.SetVolumeTo (p0, p1, p2);
 			}
 
+			[Register ("setVolumeTo", "(IILjava/lang/String;)V", "GetSetVolumeTo_IILjava_lang_String_Handler")]
+			public virtual unsafe void SetVolumeTo (int p0, int p1, string p2)
+			{
+				if (id_setVolumeTo_IILjava_lang_String_ == IntPtr.Zero)
+					id_setVolumeTo_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVolumeTo", "(IILjava/lang/String;)V");
+				IntPtr native_p2 = JNIEnv.NewString (p2);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (native_p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVolumeTo_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolumeTo", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
 			static Delegate cb_skipToQueueItem_J;
 			static IntPtr id_skipToQueueItem_J;
 
@@ -1670,6 +1848,22 @@ namespace Android.Support.V4.Media.Session {
 				__this.SkipToQueueItem (p0);
 			}
 
+			[Register ("skipToQueueItem", "(J)V", "GetSkipToQueueItem_JHandler")]
+			public virtual unsafe void SkipToQueueItem (long p0)
+			{
+				if (id_skipToQueueItem_J == IntPtr.Zero)
+					id_skipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "skipToQueueItem", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_skipToQueueItem_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skipToQueueItem", "(J)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_stop;
 			static IntPtr id_stop;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub.Proxy']/method[@name='stop' and count(parameter)=0]"
@@ -1717,6 +1911,22 @@ namespace Android.Support.V4.Media.Session {
 				__this.UnregisterCallbackListener (p0);
 			}
 
+			[Register ("unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetUnregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public virtual unsafe void UnregisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback p0)
+			{
+				if (id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 		}
 	}
 }

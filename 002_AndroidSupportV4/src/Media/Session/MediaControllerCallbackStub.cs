@@ -496,6 +496,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onEvent_Ljava_lang_String_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("onEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnEvent_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnEvent (string evt, global::Android.OS.Bundle extras)
+			{
+				if (id_onEvent_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onEvent_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_evt = JNIEnv.NewString (evt);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_evt);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onEvent_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_evt);
+				}
+			}
 
 			static Delegate cb_onExtrasChanged_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -515,6 +534,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onExtrasChanged_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("onExtrasChanged", "(Landroid/os/Bundle;)V", "GetOnExtrasChanged_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnExtrasChanged (global::Android.OS.Bundle extras)
+			{
+				if (id_onExtrasChanged_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onExtrasChanged_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onExtrasChanged", "(Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onExtrasChanged_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onExtrasChanged", "(Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_;
 #pragma warning disable 0169
@@ -534,6 +569,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_;
+			[global::Android.Runtime.Register ("onMetadataChanged", "(Landroid/support/v4/media/MediaMetadataCompat;)V", "GetOnMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_Handler")]
+			public virtual unsafe void OnMetadataChanged (global::Android.Support.V4.Media.MediaMetadataCompat metadata)
+			{
+				if (id_onMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_ == IntPtr.Zero)
+					id_onMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_ = JNIEnv.GetMethodID (class_ref, "onMetadataChanged", "(Landroid/support/v4/media/MediaMetadataCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (metadata);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onMetadataChanged_Landroid_support_v4_media_MediaMetadataCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMetadataChanged", "(Landroid/support/v4/media/MediaMetadataCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_;
 #pragma warning disable 0169
@@ -553,6 +604,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_;
+			[global::Android.Runtime.Register ("onPlaybackStateChanged", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V", "GetOnPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_Handler")]
+			public virtual unsafe void OnPlaybackStateChanged (global::Android.Support.V4.Media.Session.PlaybackStateCompat state)
+			{
+				if (id_onPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_ == IntPtr.Zero)
+					id_onPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_ = JNIEnv.GetMethodID (class_ref, "onPlaybackStateChanged", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (state);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlaybackStateChanged_Landroid_support_v4_media_session_PlaybackStateCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlaybackStateChanged", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onQueueChanged_Ljava_util_List_;
 #pragma warning disable 0169
@@ -572,6 +639,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onQueueChanged_Ljava_util_List_;
+			[global::Android.Runtime.Register ("onQueueChanged", "(Ljava/util/List;)V", "GetOnQueueChanged_Ljava_util_List_Handler")]
+			public virtual unsafe void OnQueueChanged (global::System.Collections.Generic.IList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> queue)
+			{
+				if (id_onQueueChanged_Ljava_util_List_ == IntPtr.Zero)
+					id_onQueueChanged_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onQueueChanged", "(Ljava/util/List;)V");
+				IntPtr native_queue = global::Android.Runtime.JavaList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem>.ToLocalJniHandle (queue);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_queue);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onQueueChanged_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onQueueChanged", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_queue);
+				}
+			}
 
 			static Delegate cb_onQueueTitleChanged_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -591,6 +676,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onQueueTitleChanged_Ljava_lang_CharSequence_;
+			[global::Android.Runtime.Register ("onQueueTitleChanged", "(Ljava/lang/CharSequence;)V", "GetOnQueueTitleChanged_Ljava_lang_CharSequence_Handler")]
+			public virtual unsafe void OnQueueTitleChanged (global::Java.Lang.ICharSequence title)
+			{
+				if (id_onQueueTitleChanged_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_onQueueTitleChanged_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "onQueueTitleChanged", "(Ljava/lang/CharSequence;)V");
+				IntPtr native_title = CharSequence.ToLocalJniHandle (title);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_title);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onQueueTitleChanged_Ljava_lang_CharSequence_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onQueueTitleChanged", "(Ljava/lang/CharSequence;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_title);
+				}
+			}
 			/// <summary>
 			/// The temporary Java string lives only for the call and is disposed afterwards, so the
 			/// Java side must not rely on keeping the wrapper. A null argument skips the allocation
@@ -659,6 +762,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onVolumeInfoChanged_Landroid_support_v4_media_session_ParcelableVolumeInfo_;
+			[global::Android.Runtime.Register ("onVolumeInfoChanged", "(Landroid/support/v4/media/session/ParcelableVolumeInfo;)V", "GetOnVolumeInfoChanged_Landroid_support_v4_media_session_ParcelableVolumeInfo_Handler")]
+			public virtual unsafe void OnVolumeInfoChanged (global::Android.Support.V4.Media.Session.ParcelableVolumeInfo info)
+			{
+				if (id_onVolumeInfoChanged_Landroid_support_v4_media_session_ParcelableVolumeInfo_ == IntPtr.Zero)
+					id_onVolumeInfoChanged_Landroid_support_v4_media_session_ParcelableVolumeInfo_ = JNIEnv.GetMethodID (class_ref, "onVolumeInfoChanged", "(Landroid/support/v4/media/session/ParcelableVolumeInfo;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (info);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onVolumeInfoChanged_Landroid_support_v4_media_session_ParcelableVolumeInfo_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onVolumeInfoChanged", "(Landroid/support/v4/media/session/ParcelableVolumeInfo;)V"), __args);
+				} finally {
+				}
+			}
 
 		}
 	}

@@ -309,6 +309,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_;
+		[Register ("addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V", "GetAddOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_Handler")]
+		public virtual unsafe void AddOnActiveChangeListener (global::Android.Support.V4.Media.Session.MediaSessionCompat.IOnActiveChangeListener listener)
+		{
+			if (id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ == IntPtr.Zero)
+				id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ = JNIEnv.GetMethodID (class_ref, "addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_obtain_Landroid_content_Context_Ljava_lang_Object_;
 
@@ -366,6 +382,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_;
+		[Register ("removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V", "GetRemoveOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_Handler")]
+		public virtual unsafe void RemoveOnActiveChangeListener (global::Android.Support.V4.Media.Session.MediaSessionCompat.IOnActiveChangeListener listener)
+		{
+			if (id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ == IntPtr.Zero)
+				id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ = JNIEnv.GetMethodID (class_ref, "removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -390,6 +422,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_;
+		[Register ("sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void SendSessionEvent (string evt, global::Android.OS.Bundle extras)
+		{
+			if (id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_evt = JNIEnv.NewString (evt);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_evt);
+				__args [1] = new JValue (extras);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_evt);
+			}
+		}
 
 		static Delegate cb_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_;
 #pragma warning disable 0169
@@ -413,6 +464,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_;
+		[Register ("setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V", "GetSetCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Handler")]
+		public virtual unsafe void SetCallback (global::Android.Support.V4.Media.Session.MediaSessionCompat.Callback callback)
+		{
+			if (id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_ == IntPtr.Zero)
+				id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
 #pragma warning disable 0169
@@ -437,6 +504,23 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
+		[Register ("setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V", "GetSetCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_Handler")]
+		public virtual unsafe void SetCallback (global::Android.Support.V4.Media.Session.MediaSessionCompat.Callback callback, global::Android.OS.Handler handler)
+		{
+			if (id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ == IntPtr.Zero)
+				id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (callback);
+				__args [1] = new JValue (handler);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setExtras_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -456,6 +540,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setExtras_Landroid_os_Bundle_;
+		[Register ("setExtras", "(Landroid/os/Bundle;)V", "GetSetExtras_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void SetExtras (global::Android.OS.Bundle extras)
+		{
+			if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (extras);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setFlags_I;
 #pragma warning disable 0169
@@ -478,6 +578,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setFlags_I;
+		[Register ("setFlags", "(I)V", "GetSetFlags_IHandler")]
+		public virtual unsafe void SetFlags (int flags)
+		{
+			if (id_setFlags_I == IntPtr.Zero)
+				id_setFlags_I = JNIEnv.GetMethodID (class_ref, "setFlags", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (flags);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFlags_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFlags", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMediaButtonReceiver_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -497,6 +613,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setMediaButtonReceiver_Landroid_app_PendingIntent_;
+		[Register ("setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V", "GetSetMediaButtonReceiver_Landroid_app_PendingIntent_Handler")]
+		public virtual unsafe void SetMediaButtonReceiver (global::Android.App.PendingIntent mbr)
+		{
+			if (id_setMediaButtonReceiver_Landroid_app_PendingIntent_ == IntPtr.Zero)
+				id_setMediaButtonReceiver_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mbr);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMediaButtonReceiver_Landroid_app_PendingIntent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
 #pragma warning disable 0169
@@ -516,6 +648,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
+		[Register ("setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V", "GetSetMetadata_Landroid_support_v4_media_MediaMetadataCompat_Handler")]
+		public virtual unsafe void SetMetadata (global::Android.Support.V4.Media.MediaMetadataCompat metadata)
+		{
+			if (id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ == IntPtr.Zero)
+				id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ = JNIEnv.GetMethodID (class_ref, "setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (metadata);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
 #pragma warning disable 0169
@@ -535,6 +683,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
+		[Register ("setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V", "GetSetPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_Handler")]
+		public virtual unsafe void SetPlaybackState (global::Android.Support.V4.Media.Session.PlaybackStateCompat state)
+		{
+			if (id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ == IntPtr.Zero)
+				id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (state);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackToLocal_I;
 #pragma warning disable 0169
@@ -556,6 +720,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackToLocal_I;
+		[Register ("setPlaybackToLocal", "(I)V", "GetSetPlaybackToLocal_IHandler")]
+		public virtual unsafe void SetPlaybackToLocal (int stream)
+		{
+			if (id_setPlaybackToLocal_I == IntPtr.Zero)
+				id_setPlaybackToLocal_I = JNIEnv.GetMethodID (class_ref, "setPlaybackToLocal", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (stream);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToLocal_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackToLocal", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
 #pragma warning disable 0169
@@ -575,6 +755,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
+		[Register ("setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V", "GetSetPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_Handler")]
+		public virtual unsafe void SetPlaybackToRemote (global::Android.Support.V4.Media.VolumeProviderCompat volumeProvider)
+		{
+			if (id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ == IntPtr.Zero)
+				id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (volumeProvider);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setQueue_Ljava_util_List_;
 #pragma warning disable 0169
@@ -598,6 +794,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setQueue_Ljava_util_List_;
+		[Register ("setQueue", "(Ljava/util/List;)V", "GetSetQueue_Ljava_util_List_Handler")]
+		public virtual unsafe void SetQueue (System.Collections.Generic.IList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> queue)
+		{
+			if (id_setQueue_Ljava_util_List_ == IntPtr.Zero)
+				id_setQueue_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setQueue", "(Ljava/util/List;)V");
+			IntPtr native_queue = global::Android.Runtime.JavaList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem>.ToLocalJniHandle (queue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_queue);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setQueue_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQueue", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_queue);
+			}
+		}
 
 		static Delegate cb_setQueueTitle_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -617,6 +831,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setQueueTitle_Ljava_lang_CharSequence_;
+		[Register ("setQueueTitle", "(Ljava/lang/CharSequence;)V", "GetSetQueueTitle_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetQueueTitle (global::Java.Lang.ICharSequence title)
+		{
+			if (id_setQueueTitle_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setQueueTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setQueueTitle", "(Ljava/lang/CharSequence;)V");
+			IntPtr native_title = CharSequence.ToLocalJniHandle (title);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_title);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setQueueTitle_Ljava_lang_CharSequence_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQueueTitle", "(Ljava/lang/CharSequence;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_title);
+			}
+		}
 
 		/// <summary>
 		/// Convenience overload: it wraps the .NET string in a Java String, passes it as a
@@ -651,6 +883,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setRatingType_I;
+		[Register ("setRatingType", "(I)V", "GetSetRatingType_IHandler")]
+		public virtual unsafe void SetRatingType (int theType)
+		{
+			if (id_setRatingType_I == IntPtr.Zero)
+				id_setRatingType_I = JNIEnv.GetMethodID (class_ref, "setRatingType", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (theType);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRatingType_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRatingType", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setSessionActivity_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -670,6 +918,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_setSessionActivity_Landroid_app_PendingIntent_;
+		[Register ("setSessionActivity", "(Landroid/app/PendingIntent;)V", "GetSetSessionActivity_Landroid_app_PendingIntent_Handler")]
+		public virtual unsafe void SetSessionActivity (global::Android.App.PendingIntent pi)
+		{
+			if (id_setSessionActivity_Landroid_app_PendingIntent_ == IntPtr.Zero)
+				id_setSessionActivity_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setSessionActivity", "(Landroid/app/PendingIntent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (pi);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSessionActivity_Landroid_app_PendingIntent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionActivity", "(Landroid/app/PendingIntent;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Constant values must match the Java constants exactly, because they are compared as

@@ -93,6 +93,26 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_;
+			[Register ("onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V", "GetOnCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_Handler")]
+			public virtual unsafe void OnCommand (string command, global::Android.OS.Bundle extras, global::Android.OS.ResultReceiver cb)
+			{
+				if (id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_ == IntPtr.Zero)
+					id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V");
+				IntPtr native_command = JNIEnv.NewString (command);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_command);
+					__args [1] = new JValue (extras);
+					__args [2] = new JValue (cb);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_command);
+				}
+			}
 
 			static Delegate cb_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -113,6 +133,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnCustomAction (string action, global::Android.OS.Bundle extras)
+			{
+				if (id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_action = JNIEnv.NewString (action);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_action);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_action);
+				}
+			}
 
 			static Delegate cb_onFastForward;
 #pragma warning disable 0169
@@ -175,6 +214,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onMediaButtonEvent_Landroid_content_Intent_;
+			[Register ("onMediaButtonEvent", "(Landroid/content/Intent;)Z", "GetOnMediaButtonEvent_Landroid_content_Intent_Handler")]
+			public virtual unsafe bool OnMediaButtonEvent (global::Android.Content.Intent mediaButtonEvent)
+			{
+				if (id_onMediaButtonEvent_Landroid_content_Intent_ == IntPtr.Zero)
+					id_onMediaButtonEvent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onMediaButtonEvent", "(Landroid/content/Intent;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (mediaButtonEvent);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_onMediaButtonEvent_Landroid_content_Intent_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMediaButtonEvent", "(Landroid/content/Intent;)Z"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onPause;
 #pragma warning disable 0169
@@ -269,6 +324,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnPlayFromMediaId (string mediaId, global::Android.OS.Bundle extras)
+			{
+				if (id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_mediaId = JNIEnv.NewString (mediaId);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_mediaId);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_mediaId);
+				}
+			}
 
 			static Delegate cb_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -289,6 +363,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnPlayFromSearch (string query, global::Android.OS.Bundle extras)
+			{
+				if (id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_query = JNIEnv.NewString (query);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_query);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_query);
+				}
+			}
 
 			static Delegate cb_onPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -312,6 +405,23 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
+			[Register ("onPlayFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V", "GetOnPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnPlayFromUri (global::Android.Net.Uri uri, global::Android.OS.Bundle extras)
+			{
+				if (id_onPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onPlayFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (uri);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onRewind;
 #pragma warning disable 0169
@@ -365,6 +475,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onSeekTo_J;
+			[Register ("onSeekTo", "(J)V", "GetOnSeekTo_JHandler")]
+			public virtual unsafe void OnSeekTo (long pos)
+			{
+				if (id_onSeekTo_J == IntPtr.Zero)
+					id_onSeekTo_J = JNIEnv.GetMethodID (class_ref, "onSeekTo", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (pos);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSeekTo_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSeekTo", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onSetRating_Landroid_support_v4_media_RatingCompat_;
 #pragma warning disable 0169
@@ -384,6 +510,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onSetRating_Landroid_support_v4_media_RatingCompat_;
+			[Register ("onSetRating", "(Landroid/support/v4/media/RatingCompat;)V", "GetOnSetRating_Landroid_support_v4_media_RatingCompat_Handler")]
+			public virtual unsafe void OnSetRating (global::Android.Support.V4.Media.RatingCompat rating)
+			{
+				if (id_onSetRating_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+					id_onSetRating_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "onSetRating", "(Landroid/support/v4/media/RatingCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rating);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSetRating_Landroid_support_v4_media_RatingCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetRating", "(Landroid/support/v4/media/RatingCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onSkipToNext;
 #pragma warning disable 0169
@@ -469,6 +611,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_onSkipToQueueItem_J;
+			[Register ("onSkipToQueueItem", "(J)V", "GetOnSkipToQueueItem_JHandler")]
+			public virtual unsafe void OnSkipToQueueItem (long id)
+			{
+				if (id_onSkipToQueueItem_J == IntPtr.Zero)
+					id_onSkipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "onSkipToQueueItem", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (id);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSkipToQueueItem_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSkipToQueueItem", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onStop;
 #pragma warning disable 0169

@@ -475,6 +475,26 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_adjustVolume_IILjava_lang_String_;
+			[global::Android.Runtime.Register ("adjustVolume", "(IILjava/lang/String;)V", "GetAdjustVolume_IILjava_lang_String_Handler")]
+			public override unsafe void AdjustVolume (int direction, int flags, string packageName)
+			{
+				if (id_adjustVolume_IILjava_lang_String_ == IntPtr.Zero)
+					id_adjustVolume_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "adjustVolume", "(IILjava/lang/String;)V");
+				IntPtr native_packageName = JNIEnv.NewString (packageName);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (direction);
+					__args [1] = new JValue (flags);
+					__args [2] = new JValue (native_packageName);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_adjustVolume_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustVolume", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_packageName);
+				}
+			}
 
 			static Delegate cb_fastForward;
 #pragma warning disable 0169
@@ -623,6 +643,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void PlayFromMediaId (string uri, global::Android.OS.Bundle extras)
+			{
+				if (id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_uri = JNIEnv.NewString (uri);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_uri);
+				}
+			}
 
 			static Delegate cb_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -643,6 +682,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void PlayFromSearch (string stringValue, global::Android.OS.Bundle extras)
+			{
+				if (id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_stringValue = JNIEnv.NewString (stringValue);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_stringValue);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_stringValue);
+				}
+			}
 
 			static Delegate cb_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -663,6 +721,23 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V", "GetPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_Handler")]
+			public override unsafe void PlayFromUri (global::Android.Net.Uri uri, global::Android.OS.Bundle extras)
+			{
+				if (id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (uri);
+					__args [1] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_previous;
 #pragma warning disable 0169
@@ -714,6 +789,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_rate_Landroid_support_v4_media_RatingCompat_;
+			[global::Android.Runtime.Register ("rate", "(Landroid/support/v4/media/RatingCompat;)V", "GetRate_Landroid_support_v4_media_RatingCompat_Handler")]
+			public override unsafe void Rate (global::Android.Support.V4.Media.RatingCompat rating)
+			{
+				if (id_rate_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+					id_rate_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "rate", "(Landroid/support/v4/media/RatingCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rating);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_rate_Landroid_support_v4_media_RatingCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rate", "(Landroid/support/v4/media/RatingCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
 #pragma warning disable 0169
@@ -733,6 +824,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
+			[global::Android.Runtime.Register ("registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetRegisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public override unsafe void RegisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+			{
+				if (id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (cb);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_rewind;
 #pragma warning disable 0169
@@ -786,6 +893,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_seekTo_J;
+			[global::Android.Runtime.Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+			public override unsafe void SeekTo (long pos)
+			{
+				if (id_seekTo_J == IntPtr.Zero)
+					id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (pos);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seekTo", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -806,6 +929,25 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
+			[global::Android.Runtime.Register ("sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void SendCustomAction (string action, global::Android.OS.Bundle args)
+			{
+				if (id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_action = JNIEnv.NewString (action);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_action);
+					__args [1] = new JValue (args);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_action);
+				}
+			}
 
 			static Delegate cb_sendMediaButton_Landroid_view_KeyEvent_;
 #pragma warning disable 0169
@@ -829,6 +971,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_sendMediaButton_Landroid_view_KeyEvent_;
+			[global::Android.Runtime.Register ("sendMediaButton", "(Landroid/view/KeyEvent;)Z", "GetSendMediaButton_Landroid_view_KeyEvent_Handler")]
+			public override unsafe bool SendMediaButton (global::Android.Views.KeyEvent mediaButton)
+			{
+				if (id_sendMediaButton_Landroid_view_KeyEvent_ == IntPtr.Zero)
+					id_sendMediaButton_Landroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "sendMediaButton", "(Landroid/view/KeyEvent;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (mediaButton);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_sendMediaButton_Landroid_view_KeyEvent_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMediaButton", "(Landroid/view/KeyEvent;)Z"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_setVolumeTo_IILjava_lang_String_;
 #pragma warning disable 0169
@@ -851,6 +1009,26 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_setVolumeTo_IILjava_lang_String_;
+			[global::Android.Runtime.Register ("setVolumeTo", "(IILjava/lang/String;)V", "GetSetVolumeTo_IILjava_lang_String_Handler")]
+			public override unsafe void SetVolumeTo (int value, int flags, string packageName)
+			{
+				if (id_setVolumeTo_IILjava_lang_String_ == IntPtr.Zero)
+					id_setVolumeTo_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVolumeTo", "(IILjava/lang/String;)V");
+				IntPtr native_packageName = JNIEnv.NewString (packageName);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (value);
+					__args [1] = new JValue (flags);
+					__args [2] = new JValue (native_packageName);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVolumeTo_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolumeTo", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_packageName);
+				}
+			}
 
 			static Delegate cb_skipToQueueItem_J;
 #pragma warning disable 0169
@@ -872,6 +1050,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_skipToQueueItem_J;
+			[global::Android.Runtime.Register ("skipToQueueItem", "(J)V", "GetSkipToQueueItem_JHandler")]
+			public override unsafe void SkipToQueueItem (long id)
+			{
+				if (id_skipToQueueItem_J == IntPtr.Zero)
+					id_skipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "skipToQueueItem", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (id);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_skipToQueueItem_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skipToQueueItem", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_stop;
 #pragma warning disable 0169
@@ -923,6 +1117,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
+			[global::Android.Runtime.Register ("unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetUnregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public override unsafe void UnregisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+			{
+				if (id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (cb);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 
 		}
 	}

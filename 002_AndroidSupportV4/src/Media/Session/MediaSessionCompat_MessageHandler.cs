@@ -53,6 +53,22 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_post_I;
+			[Register ("post", "(I)V", "GetPost_IHandler")]
+			public virtual unsafe void Post (int p0)
+			{
+				if (id_post_I == IntPtr.Zero)
+					id_post_I = JNIEnv.GetMethodID (class_ref, "post", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(I)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_;
 #pragma warning disable 0169
@@ -75,6 +91,23 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_;
+			[Register ("post", "(ILjava/lang/Object;)V", "GetPost_ILjava_lang_Object_Handler")]
+			public virtual unsafe void Post (int p0, global::Java.Lang.Object p1)
+			{
+				if (id_post_ILjava_lang_Object_ == IntPtr.Zero)
+					id_post_ILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -95,6 +128,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_Landroid_os_Bundle_;
+			[Register ("post", "(ILjava/lang/Object;Landroid/os/Bundle;)V", "GetPost_ILjava_lang_Object_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void Post (int p0, global::Java.Lang.Object p1, global::Android.OS.Bundle p2)
+			{
+				if (id_post_ILjava_lang_Object_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_post_ILjava_lang_Object_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_I;
 #pragma warning disable 0169
@@ -117,6 +168,24 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_I;
+			[Register ("post", "(ILjava/lang/Object;I)V", "GetPost_ILjava_lang_Object_IHandler")]
+			public virtual unsafe void Post (int p0, global::Java.Lang.Object p1, int p2)
+			{
+				if (id_post_ILjava_lang_Object_I == IntPtr.Zero)
+					id_post_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;I)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;I)V"), __args);
+				} finally {
+				}
+			}
 
 		}
 	}

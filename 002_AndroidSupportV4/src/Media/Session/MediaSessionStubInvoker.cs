@@ -332,5 +332,179 @@ namespace Android.Support.V4.Media.Session {
 			}
 		}
 
+		[Register ("adjustVolume", "(IILjava/lang/String;)V", "GetAdjustVolume_IILjava_lang_String_Handler")]
+		public override unsafe void AdjustVolume (int direction, int flags, string packageName)
+		{
+			if (id_adjustVolume_IILjava_lang_String_ == IntPtr.Zero)
+				id_adjustVolume_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "adjustVolume", "(IILjava/lang/String;)V");
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (direction);
+				__args [1] = new JValue (flags);
+				__args [2] = new JValue (native_packageName);
+				JNIEnv.CallVoidMethod  (Handle, id_adjustVolume_IILjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageName);
+			}
+		}
+
+		[Register ("playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public override unsafe void PlayFromMediaId (string uri, global::Android.OS.Bundle extras)
+		{
+			if (id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_uri = JNIEnv.NewString (uri);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_uri);
+				__args [1] = new JValue (extras);
+				JNIEnv.CallVoidMethod  (Handle, id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_uri);
+			}
+		}
+
+		[Register ("playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public override unsafe void PlayFromSearch (string stringValue, global::Android.OS.Bundle extras)
+		{
+			if (id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_stringValue = JNIEnv.NewString (stringValue);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_stringValue);
+				__args [1] = new JValue (extras);
+				JNIEnv.CallVoidMethod  (Handle, id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_stringValue);
+			}
+		}
+
+		[Register ("playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V", "GetPlayFromUri_Landroid_net_Uri_Landroid_os_Bundle_Handler")]
+		public override unsafe void PlayFromUri (global::Android.Net.Uri uri, global::Android.OS.Bundle extras)
+		{
+			if (id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (uri);
+				__args [1] = new JValue (extras);
+				JNIEnv.CallVoidMethod  (Handle, id_playFromUri_Landroid_net_Uri_Landroid_os_Bundle_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("rate", "(Landroid/support/v4/media/RatingCompat;)V", "GetRate_Landroid_support_v4_media_RatingCompat_Handler")]
+		public override unsafe void Rate (global::Android.Support.V4.Media.RatingCompat rating)
+		{
+			if (id_rate_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+				id_rate_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "rate", "(Landroid/support/v4/media/RatingCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rating);
+				JNIEnv.CallVoidMethod  (Handle, id_rate_Landroid_support_v4_media_RatingCompat_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetRegisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+		public override unsafe void RegisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+		{
+			if (id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+				id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (cb);
+				JNIEnv.CallVoidMethod  (Handle, id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+		public override unsafe void SeekTo (long pos)
+		{
+			if (id_seekTo_J == IntPtr.Zero)
+				id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (pos);
+				JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, __args);
+			} finally {
+			}
+		}
+
+		[Register ("sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public override unsafe void SendCustomAction (string action, global::Android.OS.Bundle args)
+		{
+			if (id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_action = JNIEnv.NewString (action);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (args);
+				JNIEnv.CallVoidMethod  (Handle, id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
+		}
+
+		[Register ("sendMediaButton", "(Landroid/view/KeyEvent;)Z", "GetSendMediaButton_Landroid_view_KeyEvent_Handler")]
+		public override unsafe bool SendMediaButton (global::Android.Views.KeyEvent mediaButton)
+		{
+			if (id_sendMediaButton_Landroid_view_KeyEvent_ == IntPtr.Zero)
+				id_sendMediaButton_Landroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "sendMediaButton", "(Landroid/view/KeyEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mediaButton);
+				return JNIEnv.CallBooleanMethod  (Handle, id_sendMediaButton_Landroid_view_KeyEvent_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("setVolumeTo", "(IILjava/lang/String;)V", "GetSetVolumeTo_IILjava_lang_String_Handler")]
+		public override unsafe void SetVolumeTo (int value, int flags, string packageName)
+		{
+			if (id_setVolumeTo_IILjava_lang_String_ == IntPtr.Zero)
+				id_setVolumeTo_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVolumeTo", "(IILjava/lang/String;)V");
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (value);
+				__args [1] = new JValue (flags);
+				__args [2] = new JValue (native_packageName);
+				JNIEnv.CallVoidMethod  (Handle, id_setVolumeTo_IILjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageName);
+			}
+		}
+
+		[Register ("skipToQueueItem", "(J)V", "GetSkipToQueueItem_JHandler")]
+		public override unsafe void SkipToQueueItem (long id)
+		{
+			if (id_skipToQueueItem_J == IntPtr.Zero)
+				id_skipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "skipToQueueItem", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				JNIEnv.CallVoidMethod  (Handle, id_skipToQueueItem_J, __args);
+			} finally {
+			}
+		}
+
+		[Register ("unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetUnregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+		public override unsafe void UnregisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+		{
+			if (id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+				id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (cb);
+				JNIEnv.CallVoidMethod  (Handle, id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+			} finally {
+			}
+		}
+
 	}
 }

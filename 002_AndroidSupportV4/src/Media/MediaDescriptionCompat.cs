@@ -1,0 +1,29 @@
+/*
+ * Binds the support-library MediaDescriptionCompat that a session QueueItem describes.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V4.Media {
+
+	[global::Android.Runtime.Register ("android/support/v4/media/MediaDescriptionCompat", DoNotGenerateAcw=true)]
+	public sealed partial class MediaDescriptionCompat : global::Java.Lang.Object, global::Android.OS.IParcelable {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v4/media/MediaDescriptionCompat", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (MediaDescriptionCompat); }
+		}
+
+		internal MediaDescriptionCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
