@@ -6,6 +6,7 @@ using Android.Graphics;
 using Android.Runtime;
 using Android.Support.V4.Graphics.Drawable;
 using Android.Support.V4.Media;
+using Android.Support.V4.Media.Session;
 using Android.Support.V4.Print;
 using Android.Support.V4.Provider;
 
@@ -28,6 +29,11 @@ namespace Example
 		public override void OnSeekTo (long pos) { Console.WriteLine ("app: seek to " + pos); }
 		public override void OnStart () { }
 		public override void OnStop () { }
+	}
+
+	class SessionPlayer : MediaSessionCompat.Callback
+	{
+		public override void OnPlay () { Console.WriteLine ("app: session play"); }
 	}
 
 	static class Program
@@ -57,6 +63,11 @@ namespace Example
 			var mediator = new TransportMediator (FromJava<Android.Views.View> ("android/view/View"), player);
 			mediator.SeekTo (job.Length * 1000);
 			JavaVM.Invoke (player.Handle, "onSeekTo", "(J)V", job.Length * 1000L);
+
+			var session = FromJava<MediaSessionCompat> ("android/support/v4/media/session/MediaSessionCompat");
+			var sessionPlayer = new SessionPlayer ();
+			session.SetCallback (sessionPlayer);
+			JavaVM.Invoke (sessionPlayer.Handle, "onPlay", "()V");
 
 			Console.WriteLine ("app: orientation " + printer.Orientation + ", circular " + avatar.Circular);
 
