@@ -27,6 +27,11 @@ namespace Android.Graphics
 	{
 		public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
+	public class PointF : Java.Lang.Object
+	{
+		public PointF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Android.Graphics.Drawables

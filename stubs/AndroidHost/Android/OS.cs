@@ -59,4 +59,11 @@ namespace Android.OS
 	{
 		public ResultReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Flags]
+	public enum ParcelableWriteFlags
+	{
+		None = 0,
+		ReturnValue = 1
+	}
 }

@@ -21,4 +21,30 @@ namespace Android.Views
 	{
 		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
+	public sealed class MotionEvent : Java.Lang.Object
+	{
+		public MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Views.Animations
+{
+	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw=true)]
+	public interface IInterpolator : IJavaObject
+	{
+	}
+
+	[Register ("android/view/animation/DecelerateInterpolator", DoNotGenerateAcw=true)]
+	public class DecelerateInterpolator : Java.Lang.Object, IInterpolator
+	{
+		public DecelerateInterpolator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/animation/LinearInterpolator", DoNotGenerateAcw=true)]
+	public class LinearInterpolator : Java.Lang.Object, IInterpolator
+	{
+		public LinearInterpolator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
