@@ -178,7 +178,23 @@ namespace Android.Support.V7.Widget {
 			bool __ret = __this.AnimateAdd (holder);
 			return __ret;
 		}
-		#pragma warning restore 0169
+			[Register ("animateAdd", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z", "GetAnimateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public override unsafe bool AnimateAdd (global::Android.Support.V7.Widget.RecyclerView.ViewHolder holder)
+		{
+			if (id_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "animateAdd", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (holder);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateAdd", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z"), __args);
+			} finally {
+			}
+		}
+	#pragma warning restore 0169
 
 		static IntPtr id_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 
@@ -209,7 +225,28 @@ namespace Android.Support.V7.Widget {
 			bool __ret = __this.AnimateChange (oldHolder, newHolder, fromX, fromY, toX, toY);
 			return __ret;
 		}
-		#pragma warning restore 0169
+			[Register ("animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z", "GetAnimateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIIIHandler")]
+		public override unsafe bool AnimateChange (global::Android.Support.V7.Widget.RecyclerView.ViewHolder oldHolder, global::Android.Support.V7.Widget.RecyclerView.ViewHolder newHolder, int fromX, int fromY, int toX, int toY)
+		{
+			if (id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII == IntPtr.Zero)
+				id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII = JNIEnv.GetMethodID (class_ref, "animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (oldHolder);
+				__args [1] = new JValue (newHolder);
+				__args [2] = new JValue (fromX);
+				__args [3] = new JValue (fromY);
+				__args [4] = new JValue (toX);
+				__args [5] = new JValue (toY);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z"), __args);
+			} finally {
+			}
+		}
+	#pragma warning restore 0169
 
 		static IntPtr id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII;
 
@@ -236,7 +273,27 @@ namespace Android.Support.V7.Widget {
 			bool __ret = __this.AnimateMove (holder, fromX, fromY, toX, toY);
 			return __ret;
 		}
-		#pragma warning restore 0169
+			[Register ("animateMove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z", "GetAnimateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIIIHandler")]
+		public override unsafe bool AnimateMove (global::Android.Support.V7.Widget.RecyclerView.ViewHolder holder, int fromX, int fromY, int toX, int toY)
+		{
+			if (id_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII == IntPtr.Zero)
+				id_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII = JNIEnv.GetMethodID (class_ref, "animateMove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (holder);
+				__args [1] = new JValue (fromX);
+				__args [2] = new JValue (fromY);
+				__args [3] = new JValue (toX);
+				__args [4] = new JValue (toY);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateMove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;IIII)Z"), __args);
+			} finally {
+			}
+		}
+	#pragma warning restore 0169
 
 		static IntPtr id_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII;
 
@@ -263,7 +320,23 @@ namespace Android.Support.V7.Widget {
 			bool __ret = __this.AnimateRemove (holder);
 			return __ret;
 		}
-		#pragma warning restore 0169
+			[Register ("animateRemove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z", "GetAnimateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public override unsafe bool AnimateRemove (global::Android.Support.V7.Widget.RecyclerView.ViewHolder holder)
+		{
+			if (id_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "animateRemove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (holder);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateRemove", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z"), __args);
+			} finally {
+			}
+		}
+	#pragma warning restore 0169
 
 		static IntPtr id_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 
@@ -810,7 +883,23 @@ namespace Android.Support.V7.Widget {
 				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnAnimationCancel (p0);
 			}
-			#pragma warning restore 0169
+				[Register ("onAnimationCancel", "(Landroid/view/View;)V", "GetOnAnimationCancel_Landroid_view_View_Handler")]
+			public virtual unsafe void OnAnimationCancel (global::Android.Views.View p0)
+			{
+				if (id_onAnimationCancel_Landroid_view_View_ == IntPtr.Zero)
+					id_onAnimationCancel_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationCancel", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationCancel_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationCancel", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
+		#pragma warning restore 0169
 
 			static IntPtr id_onAnimationCancel_Landroid_view_View_;
 
@@ -836,7 +925,23 @@ namespace Android.Support.V7.Widget {
 				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnAnimationEnd (p0);
 			}
-			#pragma warning restore 0169
+				[Register ("onAnimationEnd", "(Landroid/view/View;)V", "GetOnAnimationEnd_Landroid_view_View_Handler")]
+			public virtual unsafe void OnAnimationEnd (global::Android.Views.View p0)
+			{
+				if (id_onAnimationEnd_Landroid_view_View_ == IntPtr.Zero)
+					id_onAnimationEnd_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationEnd", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationEnd_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationEnd", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
+		#pragma warning restore 0169
 
 			static IntPtr id_onAnimationEnd_Landroid_view_View_;
 
@@ -863,7 +968,23 @@ namespace Android.Support.V7.Widget {
 				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnAnimationStart (p0);
 			}
-			#pragma warning restore 0169
+				[Register ("onAnimationStart", "(Landroid/view/View;)V", "GetOnAnimationStart_Landroid_view_View_Handler")]
+			public virtual unsafe void OnAnimationStart (global::Android.Views.View p0)
+			{
+				if (id_onAnimationStart_Landroid_view_View_ == IntPtr.Zero)
+					id_onAnimationStart_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationStart", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationStart_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationStart", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
+		#pragma warning restore 0169
 
 			static IntPtr id_onAnimationStart_Landroid_view_View_;
 

@@ -20,5 +20,18 @@ namespace Android.Support.V7.Widget {
 		protected override global::System.Type ThresholdType {
 			get { return typeof (LinearSmoothScrollerInvoker); }
 		}
+
+		[global::Android.Runtime.Register ("computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;", "GetComputeScrollVectorForPosition_IHandler")]
+		public override unsafe global::Android.Graphics.PointF ComputeScrollVectorForPosition (int targetPosition)
+		{
+			if (id_computeScrollVectorForPosition_I == IntPtr.Zero)
+				id_computeScrollVectorForPosition_I = JNIEnv.GetMethodID (class_ref, "computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (targetPosition);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallObjectMethod  (Handle, id_computeScrollVectorForPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

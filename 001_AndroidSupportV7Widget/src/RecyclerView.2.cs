@@ -460,6 +460,37 @@ namespace Android.Support.V7.Widget
 				}
 			}
 #pragma warning restore 0169
+
+			[Register ("onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_Handler")]
+			protected override unsafe void OnSeekTargetStep (int dx, int dy, global::Android.Support.V7.Widget.RecyclerView.State state, global::Android.Support.V7.Widget.RecyclerView.SmoothScroller.Action action)
+			{
+				if (id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ == IntPtr.Zero)
+					id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ = JNIEnv.GetMethodID (class_ref, "onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V");
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (dx);
+					__args [1] = new JValue (dy);
+					__args [2] = new JValue (state);
+					__args [3] = new JValue (action);
+					JNIEnv.CallVoidMethod  (Handle, id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_, __args);
+				} finally {
+				}
+			}
+
+			[Register ("onTargetFound", "(Landroid/view/View;Landroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_Handler")]
+			protected override unsafe void OnTargetFound (global::Android.Views.View targetView, global::Android.Support.V7.Widget.RecyclerView.State state, global::Android.Support.V7.Widget.RecyclerView.SmoothScroller.Action action)
+			{
+				if (id_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ == IntPtr.Zero)
+					id_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ = JNIEnv.GetMethodID (class_ref, "onTargetFound", "(Landroid/view/View;Landroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (targetView);
+					__args [1] = new JValue (state);
+					__args [2] = new JValue (action);
+					JNIEnv.CallVoidMethod  (Handle, id_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_, __args);
+				} finally {
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$State", DoNotGenerateAcw=true)]

@@ -12,7 +12,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Content;
 using Android.Util;
-using Android.Views.Accessibility;
 using Android.Graphics;
 using Java.Lang;
 using Bundle = Android.OS.Bundle;
@@ -264,6 +263,9 @@ namespace Android.Support.V7.Widget
 				RecyclerView.LayoutManager __this = GetObject<RecyclerView.LayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle( __this.GenerateDefaultLayoutParams ());
 			}
+
+			[Register ("generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;", "GetGenerateDefaultLayoutParamsHandler")]
+			public abstract RecyclerView.LayoutParams GenerateDefaultLayoutParams ();
 
 			/// <summary>
 			/// Holds the delegate for the layout-parameters overload built from a context and an

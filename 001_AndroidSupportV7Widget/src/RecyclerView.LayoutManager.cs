@@ -2,12 +2,10 @@ using System;
 using Android.Runtime;
 using Android.Graphics;
 using Android.Views;
-using Android.Support.V4.View.Accessibility;
-using Java.Nio;
 
 namespace Android.Support.V7.Widget
 {
-	public partial class RecyclerView : ViewGroup, global::Android.Support.V4.View.IScrollingView, global::Android.Support.V4.View.INestedScrollingChild
+	public partial class RecyclerView : ViewGroup, global::Android.Support.V4.View.INestedScrollingChild, global::Android.Support.V4.View.IScrollingView
 	{
 		public abstract partial class LayoutManager : Java.Lang.Object
 		{

@@ -20,6 +20,18 @@ namespace Android.Views
 	public class ViewGroup : View
 	{
 		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw=true)]
+		public class LayoutParams : Java.Lang.Object
+		{
+			public LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw=true)]
+		public class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
 	}
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
