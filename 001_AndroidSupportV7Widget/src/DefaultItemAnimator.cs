@@ -363,7 +363,23 @@ namespace Android.Support.V7.Widget {
 			global::Android.Support.V7.Widget.RecyclerView.ViewHolder item = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_item, JniHandleOwnership.DoNotTransfer);
 			__this.EndAnimation (item);
 		}
-		#pragma warning restore 0169
+			[Register ("endAnimation", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetEndAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void EndAnimation (global::Android.Support.V7.Widget.RecyclerView.ViewHolder item)
+		{
+			if (id_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "endAnimation", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "endAnimation", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
+	#pragma warning restore 0169
 
 		static IntPtr id_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 

@@ -4,6 +4,7 @@
  */
 using System;
 using Android.Graphics;
+using Android.Runtime;
 using Android.Util;
 
 namespace Android.Support.V7.Widget {

@@ -150,6 +150,19 @@ namespace Android.Support.V7.Widget
 						} finally {
 						}
 					}
+					[Register ("setDuration", "(I)V", "GetSetDuration_IHandler")]
+					set {
+						if (id_setDuration_I == IntPtr.Zero)
+							id_setDuration_I = JNIEnv.GetMethodID (class_ref, "setDuration", "(I)V");
+						try {
+
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod  (Handle, id_setDuration_I, new JValue (value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDuration", "(I)V"), new JValue (value));
+						} finally {
+						}
+					}
 				}
 
 				/// <summary>
@@ -214,6 +227,19 @@ namespace Android.Support.V7.Widget
 						} finally {
 						}
 					}
+					[Register ("setDx", "(I)V", "GetSetDx_IHandler")]
+					set {
+						if (id_setDx_I == IntPtr.Zero)
+							id_setDx_I = JNIEnv.GetMethodID (class_ref, "setDx", "(I)V");
+						try {
+
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod  (Handle, id_setDx_I, new JValue (value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDx", "(I)V"), new JValue (value));
+						} finally {
+						}
+					}
 				}
 
 				/// <summary>
@@ -274,6 +300,19 @@ namespace Android.Support.V7.Widget
 								return JNIEnv.CallIntMethod  (Handle, id_getDy);
 							else
 								return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDy", "()I"));
+						} finally {
+						}
+					}
+					[Register ("setDy", "(I)V", "GetSetDy_IHandler")]
+					set {
+						if (id_setDy_I == IntPtr.Zero)
+							id_setDy_I = JNIEnv.GetMethodID (class_ref, "setDy", "(I)V");
+						try {
+
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod  (Handle, id_setDy_I, new JValue (value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDy", "(I)V"), new JValue (value));
 						} finally {
 						}
 					}
@@ -347,6 +386,19 @@ namespace Android.Support.V7.Widget
 						} finally {
 						}
 					}
+					[Register ("setInterpolator", "(Landroid/view/animation/Interpolator;)V", "GetSetInterpolator_Landroid_view_animation_Interpolator_Handler")]
+					set {
+						if (id_setInterpolator_Landroid_view_animation_Interpolator_ == IntPtr.Zero)
+							id_setInterpolator_Landroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "setInterpolator", "(Landroid/view/animation/Interpolator;)V");
+						try {
+
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod  (Handle, id_setInterpolator_Landroid_view_animation_Interpolator_, new JValue (value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInterpolator", "(Landroid/view/animation/Interpolator;)V"), new JValue (value));
+						} finally {
+						}
+					}
 				}
 
 				/// <summary>
@@ -374,6 +426,22 @@ namespace Android.Support.V7.Widget
 #pragma warning restore 0169
 
 				static IntPtr id_jumpTo_I;
+				[Register ("jumpTo", "(I)V", "GetJumpTo_IHandler")]
+				public virtual unsafe void JumpTo (int targetPosition)
+				{
+					if (id_jumpTo_I == IntPtr.Zero)
+						id_jumpTo_I = JNIEnv.GetMethodID (class_ref, "jumpTo", "(I)V");
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (targetPosition);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_jumpTo_I, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jumpTo", "(I)V"), __args);
+					} finally {
+					}
+				}
 
 				static Delegate cb_update_IIILandroid_view_animation_Interpolator_;
 #pragma warning disable 0169
@@ -398,6 +466,25 @@ namespace Android.Support.V7.Widget
 #pragma warning restore 0169
 
 				static IntPtr id_update_IIILandroid_view_animation_Interpolator_;
+				[Register ("update", "(IIILandroid/view/animation/Interpolator;)V", "GetUpdate_IIILandroid_view_animation_Interpolator_Handler")]
+				public virtual unsafe void Update (int dx, int dy, int duration, global::Android.Views.Animations.IInterpolator interpolator)
+				{
+					if (id_update_IIILandroid_view_animation_Interpolator_ == IntPtr.Zero)
+						id_update_IIILandroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "update", "(IIILandroid/view/animation/Interpolator;)V");
+					try {
+						JValue* __args = stackalloc JValue [4];
+						__args [0] = new JValue (dx);
+						__args [1] = new JValue (dy);
+						__args [2] = new JValue (duration);
+						__args [3] = new JValue (interpolator);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_update_IIILandroid_view_animation_Interpolator_, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "update", "(IIILandroid/view/animation/Interpolator;)V"), __args);
+					} finally {
+					}
+				}
 			}
 		}
 
@@ -461,18 +548,18 @@ namespace Android.Support.V7.Widget
 			}
 #pragma warning restore 0169
 
-			[Register ("onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_Handler")]
+			[Register ("onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnSeekTargetStep_IILandroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_Handler")]
 			protected override unsafe void OnSeekTargetStep (int dx, int dy, global::Android.Support.V7.Widget.RecyclerView.State state, global::Android.Support.V7.Widget.RecyclerView.SmoothScroller.Action action)
 			{
-				if (id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ == IntPtr.Zero)
-					id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ = JNIEnv.GetMethodID (class_ref, "onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V");
+				if (id_onSeekTargetStep_IILandroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ == IntPtr.Zero)
+					id_onSeekTargetStep_IILandroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ = JNIEnv.GetMethodID (class_ref, "onSeekTargetStep", "(IILandroid/support/v7/widget/RecyclerView$State;Landroid/support/v7/widget/RecyclerView$SmoothScroller$Action;)V");
 				try {
 					JValue* __args = stackalloc JValue [4];
 					__args [0] = new JValue (dx);
 					__args [1] = new JValue (dy);
 					__args [2] = new JValue (state);
 					__args [3] = new JValue (action);
-					JNIEnv.CallVoidMethod  (Handle, id_onSeekTargetStep_II_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_onSeekTargetStep_IILandroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_, __args);
 				} finally {
 				}
 			}
@@ -830,6 +917,22 @@ namespace Android.Support.V7.Widget
 #pragma warning restore 0169
 
 			static IntPtr id_get_I;
+			[Register ("get", "(I)Ljava/lang/Object;", "GetGet_IHandler")]
+			public virtual unsafe global::Java.Lang.Object Get (int resourceId)
+			{
+				if (id_get_I == IntPtr.Zero)
+					id_get_I = JNIEnv.GetMethodID (class_ref, "get", "(I)Ljava/lang/Object;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (resourceId);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_get_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(I)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_put_ILjava_lang_Object_;
 

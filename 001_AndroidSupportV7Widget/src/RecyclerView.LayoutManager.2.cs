@@ -41,6 +41,32 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static Delegate cb_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_;
+			static Delegate GetComputeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_Handler ()
+			{
+				if (cb_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_ == null)
+					cb_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_ComputeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_);
+				return cb_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_;
+			}
+
+			static IntPtr id_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_;
+			[Register ("computeVerticalScrollRange", "(Landroid/support/v7/widget/RecyclerView$State;)I", "GetComputeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_Handler")]
+			public virtual unsafe int ComputeVerticalScrollRange (RecyclerView.State state)
+			{
+				if (id_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_ == IntPtr.Zero)
+					id_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_ = JNIEnv.GetMethodID (class_ref, "computeVerticalScrollRange", "(Landroid/support/v7/widget/RecyclerView$State;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (state);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_computeVerticalScrollRange_Landroid_support_v7_widget_RecyclerView_State_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "computeVerticalScrollRange", "(Landroid/support/v7/widget/RecyclerView$State;)I"), __args);
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Holds the delegate for detaching and scrapping the attached views. It stays null
 			/// until the handler below first runs, and because it is static, every instance shares
@@ -77,6 +103,23 @@ namespace Android.Support.V7.Widget
 				__this.DetachAndScrapAttachedViews (recycler);
 			}
 
+			static IntPtr id_detachAndScrapAttachedViews_Landroid_support_v7_widget_RecyclerView_Recycler_;
+			[Register ("detachAndScrapAttachedViews", "(Landroid/support/v7/widget/RecyclerView$Recycler;)V", "GetDetachAndScrapAttachedViews_Landroid_support_v7_widget_RecyclerView_Recycler_Handler")]
+			public virtual unsafe void DetachAndScrapAttachedViews (RecyclerView.Recycler recycler)
+			{
+				if (id_detachAndScrapAttachedViews_Landroid_support_v7_widget_RecyclerView_Recycler_ == IntPtr.Zero)
+					id_detachAndScrapAttachedViews_Landroid_support_v7_widget_RecyclerView_Recycler_ = JNIEnv.GetMethodID (class_ref, "detachAndScrapAttachedViews", "(Landroid/support/v7/widget/RecyclerView$Recycler;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (recycler);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_detachAndScrapAttachedViews_Landroid_support_v7_widget_RecyclerView_Recycler_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "detachAndScrapAttachedViews", "(Landroid/support/v7/widget/RecyclerView$Recycler;)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for detaching one child view and handing it to a recycler.
 			/// </summary>
@@ -102,6 +145,24 @@ namespace Android.Support.V7.Widget
 				__this.DetachAndScrapView (child, recycler);
 			}
 
+			static IntPtr id_detachAndScrapView_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_Recycler_;
+			[Register ("detachAndScrapView", "(Landroid/view/View;Landroid/support/v7/widget/RecyclerView$Recycler;)V", "GetDetachAndScrapView_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_Recycler_Handler")]
+			public virtual unsafe void DetachAndScrapView (View child, RecyclerView.Recycler recycler)
+			{
+				if (id_detachAndScrapView_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_Recycler_ == IntPtr.Zero)
+					id_detachAndScrapView_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_Recycler_ = JNIEnv.GetMethodID (class_ref, "detachAndScrapView", "(Landroid/view/View;Landroid/support/v7/widget/RecyclerView$Recycler;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (child);
+					__args [1] = new JValue (recycler);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_detachAndScrapView_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_Recycler_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "detachAndScrapView", "(Landroid/view/View;Landroid/support/v7/widget/RecyclerView$Recycler;)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the index-based variant of detach-and-scrap.
 			/// </summary>
@@ -126,6 +187,24 @@ namespace Android.Support.V7.Widget
 				__this.DetachAndScrapViewAt (index, recycler);
 			}
 
+			static IntPtr id_detachAndScrapViewAt_ILandroid_support_v7_widget_RecyclerView_Recycler_;
+			[Register ("detachAndScrapViewAt", "(ILandroid/support/v7/widget/RecyclerView$Recycler;)V", "GetDetachAndScrapViewAt_ILandroid_support_v7_widget_RecyclerView_Recycler_Handler")]
+			public virtual unsafe void DetachAndScrapViewAt (int index, RecyclerView.Recycler recycler)
+			{
+				if (id_detachAndScrapViewAt_ILandroid_support_v7_widget_RecyclerView_Recycler_ == IntPtr.Zero)
+					id_detachAndScrapViewAt_ILandroid_support_v7_widget_RecyclerView_Recycler_ = JNIEnv.GetMethodID (class_ref, "detachAndScrapViewAt", "(ILandroid/support/v7/widget/RecyclerView$Recycler;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (index);
+					__args [1] = new JValue (recycler);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_detachAndScrapViewAt_ILandroid_support_v7_widget_RecyclerView_Recycler_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "detachAndScrapViewAt", "(ILandroid/support/v7/widget/RecyclerView$Recycler;)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for detaching a child view without a recycler.
 			/// </summary>
@@ -148,6 +227,23 @@ namespace Android.Support.V7.Widget
 				__this.DetachView (child);
 			}
 
+			static IntPtr id_detachView_Landroid_view_View_;
+			[Register ("detachView", "(Landroid/view/View;)V", "GetDetachView_Landroid_view_View_Handler")]
+			public virtual unsafe void DetachView (View child)
+			{
+				if (id_detachView_Landroid_view_View_ == IntPtr.Zero)
+					id_detachView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "detachView", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_detachView_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "detachView", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for detaching by index; apart from the receiver, the signature
 			/// carries no object argument.
@@ -169,6 +265,23 @@ namespace Android.Support.V7.Widget
 				__this.DetachViewAt (index);
 			}
 
+			static IntPtr id_detachViewAt_I;
+			[Register ("detachViewAt", "(I)V", "GetDetachViewAt_IHandler")]
+			public virtual unsafe void DetachViewAt (int index)
+			{
+				if (id_detachViewAt_I == IntPtr.Zero)
+					id_detachViewAt_I = JNIEnv.GetMethodID (class_ref, "detachViewAt", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (index);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_detachViewAt_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "detachViewAt", "(I)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate that ends animation on one view.
 			/// </summary>
@@ -191,6 +304,23 @@ namespace Android.Support.V7.Widget
 				__this.EndAnimation (view);
 			}
 
+			static IntPtr id_endAnimation_Landroid_view_View_;
+			[Register ("endAnimation", "(Landroid/view/View;)V", "GetEndAnimation_Landroid_view_View_Handler")]
+			public virtual unsafe void EndAnimation (View view)
+			{
+				if (id_endAnimation_Landroid_view_View_ == IntPtr.Zero)
+					id_endAnimation_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "endAnimation", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (view);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_endAnimation_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "endAnimation", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for finding the item view that contains a given view. Its
 			/// delegate type is Func because a view handle is returned.
@@ -219,6 +349,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_findContainingItemView_Landroid_view_View_;
+			[Register ("findContainingItemView", "(Landroid/view/View;)Landroid/view/View;", "GetFindContainingItemView_Landroid_view_View_Handler")]
+			public virtual unsafe global::Android.Views.View FindContainingItemView (View view)
+			{
+				if (id_findContainingItemView_Landroid_view_View_ == IntPtr.Zero)
+					id_findContainingItemView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "findContainingItemView", "(Landroid/view/View;)Landroid/view/View;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (view);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_findContainingItemView_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findContainingItemView", "(Landroid/view/View;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for looking up a view by its position.
 			/// </summary>
@@ -240,6 +387,23 @@ namespace Android.Support.V7.Widget
 				return JNIEnv.ToLocalJniHandle (__this.FindViewByPosition (position));
 			}
 
+			static IntPtr id_findViewByPosition_I;
+			[Register ("findViewByPosition", "(I)Landroid/view/View;", "GetFindViewByPosition_IHandler")]
+			public virtual unsafe global::Android.Views.View FindViewByPosition (int position)
+			{
+				if (id_findViewByPosition_I == IntPtr.Zero)
+					id_findViewByPosition_I = JNIEnv.GetMethodID (class_ref, "findViewByPosition", "(I)Landroid/view/View;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (position);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_findViewByPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findViewByPosition", "(I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the default layout-parameters factory, which takes no
 			/// argument besides the receiver.
@@ -294,6 +458,24 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_generateLayoutParams_Landroid_content_Context_Landroid_util_AttributeSet_;
+			[Register ("generateLayoutParams", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/support/v7/widget/RecyclerView$LayoutParams;", "GetGenerateLayoutParams_Landroid_content_Context_Landroid_util_AttributeSet_Handler")]
+			public virtual unsafe global::Android.Support.V7.Widget.RecyclerView.LayoutParams GenerateLayoutParams (Context cValue, IAttributeSet attrs)
+			{
+				if (id_generateLayoutParams_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_generateLayoutParams_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "generateLayoutParams", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/support/v7/widget/RecyclerView$LayoutParams;");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (cValue);
+					__args [1] = new JValue (attrs);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.LayoutParams> (JNIEnv.CallObjectMethod  (Handle, id_generateLayoutParams_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.LayoutParams> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "generateLayoutParams", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/support/v7/widget/RecyclerView$LayoutParams;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the overload that derives layout parameters from existing
 			/// ones. Its own field keeps it apart from the context overload.
@@ -319,6 +501,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_generateLayoutParams_Landroid_view_ViewGroup_LayoutParams_;
+			[Register ("generateLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)Landroid/support/v7/widget/RecyclerView$LayoutParams;", "GetGenerateLayoutParams_Landroid_view_ViewGroup_LayoutParams_Handler")]
+			public virtual unsafe global::Android.Support.V7.Widget.RecyclerView.LayoutParams GenerateLayoutParams (ViewGroup.LayoutParams lp)
+			{
+				if (id_generateLayoutParams_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+					id_generateLayoutParams_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "generateLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)Landroid/support/v7/widget/RecyclerView$LayoutParams;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (lp);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.LayoutParams> (JNIEnv.CallObjectMethod  (Handle, id_generateLayoutParams_Landroid_view_ViewGroup_LayoutParams_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.LayoutParams> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "generateLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)Landroid/support/v7/widget/RecyclerView$LayoutParams;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the bottom decoration height query; its Func ends in int
 			/// because a size is returned.
@@ -343,6 +542,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getBottomDecorationHeight_Landroid_view_View_;
+			[Register ("getBottomDecorationHeight", "(Landroid/view/View;)I", "GetGetBottomDecorationHeight_Landroid_view_View_Handler")]
+			public virtual unsafe int GetBottomDecorationHeight (View child)
+			{
+				if (id_getBottomDecorationHeight_Landroid_view_View_ == IntPtr.Zero)
+					id_getBottomDecorationHeight_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getBottomDecorationHeight", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getBottomDecorationHeight_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBottomDecorationHeight", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for fetching a child by index.
 			/// </summary>
@@ -364,6 +580,23 @@ namespace Android.Support.V7.Widget
 				return JNIEnv.ToLocalJniHandle (__this.GetChildAt (index));
 			}
 
+			static IntPtr id_getChildAt_I;
+			[Register ("getChildAt", "(I)Landroid/view/View;", "GetGetChildAt_IHandler")]
+			public virtual unsafe global::Android.Views.View GetChildAt (int index)
+			{
+				if (id_getChildAt_I == IntPtr.Zero)
+					id_getChildAt_I = JNIEnv.GetMethodID (class_ref, "getChildAt", "(I)Landroid/view/View;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (index);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getChildAt_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChildAt", "(I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the accessibility column count, which takes both a recycler
 			/// and a state.
@@ -391,6 +624,24 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getColumnCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_;
+			[Register ("getColumnCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I", "GetGetColumnCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_Handler")]
+			public virtual unsafe int GetColumnCountForAccessibility (RecyclerView.Recycler recycler, RecyclerView.State state)
+			{
+				if (id_getColumnCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ == IntPtr.Zero)
+					id_getColumnCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ = JNIEnv.GetMethodID (class_ref, "getColumnCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (recycler);
+					__args [1] = new JValue (state);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getColumnCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColumnCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// The decorated-edge callbacks for bottom, left, right and top share one shape: one
 			/// view in, one int out.
@@ -414,6 +665,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedBottom_Landroid_view_View_;
+			[Register ("getDecoratedBottom", "(Landroid/view/View;)I", "GetGetDecoratedBottom_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedBottom (View child)
+			{
+				if (id_getDecoratedBottom_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedBottom_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedBottom", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedBottom_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedBottom", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_getDecoratedLeft_Landroid_view_View_;
 			static Delegate GetGetDecoratedLeft_Landroid_view_View_Handler ()
 			{
@@ -434,6 +702,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedLeft_Landroid_view_View_;
+			[Register ("getDecoratedLeft", "(Landroid/view/View;)I", "GetGetDecoratedLeft_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedLeft (View child)
+			{
+				if (id_getDecoratedLeft_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedLeft_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedLeft", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedLeft_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedLeft", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the decorated measured height query, which has the same shape
 			/// as the edge queries.
@@ -457,6 +742,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedMeasuredHeight_Landroid_view_View_;
+			[Register ("getDecoratedMeasuredHeight", "(Landroid/view/View;)I", "GetGetDecoratedMeasuredHeight_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedMeasuredHeight (View child)
+			{
+				if (id_getDecoratedMeasuredHeight_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedMeasuredHeight_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedMeasuredHeight", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedMeasuredHeight_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedMeasuredHeight", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the matching width query.
 			/// </summary>
@@ -479,6 +781,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedMeasuredWidth_Landroid_view_View_;
+			[Register ("getDecoratedMeasuredWidth", "(Landroid/view/View;)I", "GetGetDecoratedMeasuredWidth_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedMeasuredWidth (View child)
+			{
+				if (id_getDecoratedMeasuredWidth_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedMeasuredWidth_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedMeasuredWidth", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedMeasuredWidth_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedMeasuredWidth", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_getDecoratedRight_Landroid_view_View_;
 			static Delegate GetGetDecoratedRight_Landroid_view_View_Handler ()
 			{
@@ -498,6 +817,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedRight_Landroid_view_View_;
+			[Register ("getDecoratedRight", "(Landroid/view/View;)I", "GetGetDecoratedRight_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedRight (View child)
+			{
+				if (id_getDecoratedRight_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedRight_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedRight", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedRight_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedRight", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_getDecoratedTop_Landroid_view_View_;
 			static Delegate GetGetDecoratedTop_Landroid_view_View_Handler ()
 			{
@@ -517,6 +853,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getDecoratedTop_Landroid_view_View_;
+			[Register ("getDecoratedTop", "(Landroid/view/View;)I", "GetGetDecoratedTop_Landroid_view_View_Handler")]
+			public virtual unsafe int GetDecoratedTop (View child)
+			{
+				if (id_getDecoratedTop_Landroid_view_View_ == IntPtr.Zero)
+					id_getDecoratedTop_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecoratedTop", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getDecoratedTop_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoratedTop", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the view type lookup, which is keyed by the view itself
 			/// rather than by an index.
@@ -540,6 +893,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getItemViewType_Landroid_view_View_;
+			[Register ("getItemViewType", "(Landroid/view/View;)I", "GetGetItemViewType_Landroid_view_View_Handler")]
+			public virtual unsafe int GetItemViewType (View view)
+			{
+				if (id_getItemViewType_Landroid_view_View_ == IntPtr.Zero)
+					id_getItemViewType_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getItemViewType", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (view);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getItemViewType_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getItemViewType", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the left decoration width query.
 			/// </summary>
@@ -562,6 +932,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getLeftDecorationWidth_Landroid_view_View_;
+			[Register ("getLeftDecorationWidth", "(Landroid/view/View;)I", "GetGetLeftDecorationWidth_Landroid_view_View_Handler")]
+			public virtual unsafe int GetLeftDecorationWidth (View child)
+			{
+				if (id_getLeftDecorationWidth_Landroid_view_View_ == IntPtr.Zero)
+					id_getLeftDecorationWidth_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getLeftDecorationWidth", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getLeftDecorationWidth_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLeftDecorationWidth", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate that maps a view to its position.
 			/// </summary>
@@ -585,6 +972,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getPosition_Landroid_view_View_;
+			[Register ("getPosition", "(Landroid/view/View;)I", "GetGetPosition_Landroid_view_View_Handler")]
+			public virtual unsafe int GetPosition (View view)
+			{
+				if (id_getPosition_Landroid_view_View_ == IntPtr.Zero)
+					id_getPosition_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getPosition", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (view);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getPosition_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPosition", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the right decoration width query, the counterpart of the left
 			/// one.
@@ -608,6 +1012,23 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getRightDecorationWidth_Landroid_view_View_;
+			[Register ("getRightDecorationWidth", "(Landroid/view/View;)I", "GetGetRightDecorationWidth_Landroid_view_View_Handler")]
+			public virtual unsafe int GetRightDecorationWidth (View child)
+			{
+				if (id_getRightDecorationWidth_Landroid_view_View_ == IntPtr.Zero)
+					id_getRightDecorationWidth_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getRightDecorationWidth", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getRightDecorationWidth_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRightDecorationWidth", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the accessibility row count, which has the same signature as
 			/// the column count callback.
@@ -633,6 +1054,24 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 
+			static IntPtr id_getRowCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_;
+			[Register ("getRowCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I", "GetGetRowCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_Handler")]
+			public virtual unsafe int GetRowCountForAccessibility (RecyclerView.Recycler recycler, RecyclerView.State state)
+			{
+				if (id_getRowCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ == IntPtr.Zero)
+					id_getRowCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ = JNIEnv.GetMethodID (class_ref, "getRowCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (recycler);
+					__args [1] = new JValue (state);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getRowCountForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRowCountForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I"), __args);
+				} finally {
+				}
+			}
 			/// <summary>
 			/// Holds the delegate for the accessibility selection mode query.
 			/// </summary>
@@ -646,6 +1085,33 @@ namespace Android.Support.V7.Widget
 				if (cb_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ == null)
 					cb_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_GetSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_);
 				return cb_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_;
+			}
+
+			static int n_GetSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ (IntPtr jnienv, IntPtr native__this, IntPtr native_recycler, IntPtr native_state)
+			{
+				RecyclerView.LayoutManager __this = GetObject<RecyclerView.LayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				RecyclerView.Recycler recycler = GetObject<RecyclerView.Recycler> (native_recycler, JniHandleOwnership.DoNotTransfer);
+				RecyclerView.State state = GetObject<RecyclerView.State> (native_state, JniHandleOwnership.DoNotTransfer);
+				return __this.GetSelectionModeForAccessibility (recycler, state);
+			}
+
+			static IntPtr id_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_;
+			[Register ("getSelectionModeForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I", "GetGetSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_Handler")]
+			public virtual unsafe int GetSelectionModeForAccessibility (RecyclerView.Recycler recycler, RecyclerView.State state)
+			{
+				if (id_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ == IntPtr.Zero)
+					id_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ = JNIEnv.GetMethodID (class_ref, "getSelectionModeForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (recycler);
+					__args [1] = new JValue (state);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getSelectionModeForAccessibility_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectionModeForAccessibility", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;)I"), __args);
+				} finally {
+				}
 			}
 
 		}

@@ -9,6 +9,48 @@ namespace Android.Support.V7.Widget
 	{
 		public abstract partial class LayoutManager : Java.Lang.Object
 		{
+			static Delegate cb_getBaseline;
+			static Delegate cb_getChildCount;
+			static Delegate cb_getClipToPadding;
+			static Delegate cb_getFocusedChild;
+			static Delegate cb_getHeight;
+			static Delegate cb_getHeightMode;
+			static Delegate cb_getItemCount;
+			static Delegate cb_getLayoutDirection;
+			static Delegate cb_getMinimumHeight;
+			static Delegate cb_getMinimumWidth;
+			static Delegate cb_getPaddingBottom;
+			static Delegate cb_getPaddingEnd;
+			static Delegate cb_getPaddingLeft;
+			static Delegate cb_hasFocus;
+			static Delegate cb_isAttachedToWindow;
+			static Delegate cb_isAutoMeasureEnabled;
+			static Delegate cb_isFocused;
+			static Delegate cb_isMeasurementCacheEnabled;
+			static Delegate cb_isSmoothScrolling;
+			static Delegate cb_setAutoMeasureEnabled_Z;
+			static Delegate cb_setMeasurementCacheEnabled_Z;
+			static IntPtr id_ctor;
+			static IntPtr id_getBaseline;
+			static IntPtr id_getChildCount;
+			static IntPtr id_getClipToPadding;
+			static IntPtr id_getFocusedChild;
+			static IntPtr id_getHeight;
+			static IntPtr id_getHeightMode;
+			static IntPtr id_getItemCount;
+			static IntPtr id_getLayoutDirection;
+			static IntPtr id_getMinimumHeight;
+			static IntPtr id_getMinimumWidth;
+			static IntPtr id_getPaddingBottom;
+			static IntPtr id_getPaddingEnd;
+			static IntPtr id_hasFocus;
+			static IntPtr id_isAttachedToWindow;
+			static IntPtr id_isAutoMeasureEnabled;
+			static IntPtr id_isFocused;
+			static IntPtr id_isMeasurementCacheEnabled;
+			static IntPtr id_isSmoothScrolling;
+			internal static IntPtr java_class_handle;
+
 			/// <summary>
 			/// Used by the runtime to wrap an existing Java object; the transfer argument says
 			/// whether this wrapper takes over the JNI reference it is given.
@@ -647,6 +689,27 @@ namespace Android.Support.V7.Widget
 				if (cb_getPaddingLeft == null)
 					cb_getPaddingLeft = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetPaddingLeft);
 				return cb_getPaddingLeft;
+			}
+
+			static int n_GetPaddingLeft (IntPtr jnienv, IntPtr native__this)
+			{
+				LayoutManager manager = Java.Lang.Object.GetObject<LayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return manager.PaddingLeft;
+			}
+
+			static IntPtr id_getPaddingLeft;
+			public virtual int PaddingLeft
+			{
+				[Register ("getPaddingLeft", "()I", "GetGetPaddingLeftHandler")]
+				get
+				{
+					if (id_getPaddingLeft == IntPtr.Zero)
+						id_getPaddingLeft = JNIEnv.GetMethodID (class_ref, "getPaddingLeft", "()I");
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getPaddingLeft);
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaddingLeft", "()I"));
+				}
 			}
 		}
 	}

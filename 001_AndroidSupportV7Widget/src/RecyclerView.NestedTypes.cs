@@ -8,7 +8,46 @@ using Android.Runtime;
 
 namespace Android.Support.V7.Widget {
 
+	[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView", DoNotGenerateAcw=true)]
 	public partial class RecyclerView {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v7/widget/RecyclerView", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (RecyclerView); }
+		}
+
+		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$Recycler", DoNotGenerateAcw=true)]
+		public sealed partial class Recycler : global::Java.Lang.Object {
+
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v7/widget/RecyclerView$Recycler", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Recycler); }
+			}
+
+			internal Recycler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
 
 		[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$ViewHolder", DoNotGenerateAcw=true)]
 		public abstract partial class ViewHolder : global::Java.Lang.Object {
@@ -64,6 +103,27 @@ namespace Android.Support.V7.Widget {
 
 		[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$ItemAnimator", DoNotGenerateAcw=true)]
 		public abstract partial class ItemAnimator : global::Java.Lang.Object {
+
+			[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo", DoNotGenerateAcw=true)]
+			public partial class ItemHolderInfo : global::Java.Lang.Object {
+
+				internal static IntPtr java_class_handle;
+				internal static IntPtr class_ref {
+					get {
+						return JNIEnv.FindClass ("android/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo", ref java_class_handle);
+					}
+				}
+
+				protected override IntPtr ThresholdClass {
+					get { return class_ref; }
+				}
+
+				protected override global::System.Type ThresholdType {
+					get { return typeof (ItemHolderInfo); }
+				}
+
+				protected ItemHolderInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+			}
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {

@@ -453,6 +453,22 @@ namespace Android.Support.V7.Widget {
 				return JNIEnv.ToLocalJniHandle (__this.FindViewByPosition (position));
 			}
 
+			[Register ("findViewByPosition", "(I)Landroid/view/View;", "GetFindViewByPosition_IHandler")]
+			public virtual unsafe global::Android.Views.View FindViewByPosition (int position)
+			{
+				if (id_findViewByPosition_I == IntPtr.Zero)
+					id_findViewByPosition_I = JNIEnv.GetMethodID (class_ref, "findViewByPosition", "(I)Landroid/view/View;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (position);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_findViewByPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findViewByPosition", "(I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 #pragma warning disable 0169
 			static Delegate cb_getChildPosition_Landroid_view_View_;
 			static IntPtr id_getChildPosition_Landroid_view_View_;
@@ -479,6 +495,22 @@ namespace Android.Support.V7.Widget {
 				return __ret;
 			}
 
+			[Register ("getChildPosition", "(Landroid/view/View;)I", "GetGetChildPosition_Landroid_view_View_Handler")]
+			public virtual unsafe int GetChildPosition (global::Android.Views.View view)
+			{
+				if (id_getChildPosition_Landroid_view_View_ == IntPtr.Zero)
+					id_getChildPosition_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getChildPosition", "(Landroid/view/View;)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (view);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getChildPosition_Landroid_view_View_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChildPosition", "(Landroid/view/View;)I"), __args);
+				} finally {
+				}
+			}
 #pragma warning disable 0169
 			static Delegate cb_instantScrollToPosition_I;
 			static IntPtr id_instantScrollToPosition_I;
@@ -503,6 +535,22 @@ namespace Android.Support.V7.Widget {
 				__this.InstantScrollToPosition (position);
 			}
 
+			[Register ("instantScrollToPosition", "(I)V", "GetInstantScrollToPosition_IHandler")]
+			public virtual unsafe void InstantScrollToPosition (int position)
+			{
+				if (id_instantScrollToPosition_I == IntPtr.Zero)
+					id_instantScrollToPosition_I = JNIEnv.GetMethodID (class_ref, "instantScrollToPosition", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (position);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_instantScrollToPosition_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantScrollToPosition", "(I)V"), __args);
+				} finally {
+				}
+			}
 #pragma warning disable 0169
 			static Delegate cb_normalize_Landroid_graphics_PointF_;
 			static IntPtr id_normalize_Landroid_graphics_PointF_;
@@ -528,6 +576,22 @@ namespace Android.Support.V7.Widget {
 				__this.Normalize (scrollVector);
 			}
 
+			[Register ("normalize", "(Landroid/graphics/PointF;)V", "GetNormalize_Landroid_graphics_PointF_Handler")]
+			public virtual unsafe void Normalize (global::Android.Graphics.PointF scrollVector)
+			{
+				if (id_normalize_Landroid_graphics_PointF_ == IntPtr.Zero)
+					id_normalize_Landroid_graphics_PointF_ = JNIEnv.GetMethodID (class_ref, "normalize", "(Landroid/graphics/PointF;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (scrollVector);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_normalize_Landroid_graphics_PointF_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "normalize", "(Landroid/graphics/PointF;)V"), __args);
+				} finally {
+				}
+			}
 #pragma warning disable 0169
 			static Delegate cb_onChildAttachedToWindow_Landroid_view_View_;
 			static IntPtr id_onChildAttachedToWindow_Landroid_view_View_;
@@ -553,6 +617,22 @@ namespace Android.Support.V7.Widget {
 				__this.OnChildAttachedToWindow (child);
 			}
 
+			[Register ("onChildAttachedToWindow", "(Landroid/view/View;)V", "GetOnChildAttachedToWindow_Landroid_view_View_Handler")]
+			public virtual unsafe void OnChildAttachedToWindow (global::Android.Views.View child)
+			{
+				if (id_onChildAttachedToWindow_Landroid_view_View_ == IntPtr.Zero)
+					id_onChildAttachedToWindow_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onChildAttachedToWindow", "(Landroid/view/View;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (child);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onChildAttachedToWindow_Landroid_view_View_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onChildAttachedToWindow", "(Landroid/view/View;)V"), __args);
+				} finally {
+				}
+			}
 #pragma warning disable 0169
 			/// <summary>
 			/// Only a delegate cache is kept here. The member is abstract and reached only from

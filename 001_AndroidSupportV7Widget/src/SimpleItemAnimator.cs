@@ -303,6 +303,24 @@ namespace Android.Support.V7.Widget {
 			return __ret;
 		}
 
+		[Register ("animateAppearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z", "GetAnimateAppearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Handler")]
+		public virtual unsafe bool AnimateAppearance (RecyclerView.ViewHolder viewHolder, RecyclerView.ItemAnimator.ItemHolderInfo preLayoutInfo, RecyclerView.ItemAnimator.ItemHolderInfo postLayoutInfo)
+		{
+			if (id_animateAppearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ == IntPtr.Zero)
+				id_animateAppearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ = JNIEnv.GetMethodID (class_ref, "animateAppearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (preLayoutInfo);
+				__args [2] = new JValue (postLayoutInfo);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateAppearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateAppearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for the animateChange overload that takes two holders and two info
 		/// objects. Its six IntPtr parameters are the env pointer, the this reference, and the four
@@ -331,6 +349,25 @@ namespace Android.Support.V7.Widget {
 			return __ret;
 		}
 
+		[Register ("animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z", "GetAnimateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Handler")]
+		public virtual unsafe bool AnimateChange (RecyclerView.ViewHolder oldHolder, RecyclerView.ViewHolder newHolder, RecyclerView.ItemAnimator.ItemHolderInfo preInfo, RecyclerView.ItemAnimator.ItemHolderInfo postInfo)
+		{
+			if (id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ == IntPtr.Zero)
+				id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ = JNIEnv.GetMethodID (class_ref, "animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (oldHolder);
+				__args [1] = new JValue (newHolder);
+				__args [2] = new JValue (preInfo);
+				__args [3] = new JValue (postInfo);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateChange", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for the coordinate overload of animateChange. The IIII suffix
 		/// matches the four int parameters that follow the two holders.
@@ -387,6 +424,24 @@ namespace Android.Support.V7.Widget {
 			return __ret;
 		}
 
+		[Register ("animateDisappearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z", "GetAnimateDisappearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Handler")]
+		public virtual unsafe bool AnimateDisappearance (RecyclerView.ViewHolder viewHolder, RecyclerView.ItemAnimator.ItemHolderInfo preLayoutInfo, RecyclerView.ItemAnimator.ItemHolderInfo postLayoutInfo)
+		{
+			if (id_animateDisappearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ == IntPtr.Zero)
+				id_animateDisappearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ = JNIEnv.GetMethodID (class_ref, "animateDisappearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (preLayoutInfo);
+				__args [2] = new JValue (postLayoutInfo);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animateDisappearance_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateDisappearance", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for animateMove, whose signature carries one holder and four ints.
 		/// </summary>
@@ -440,6 +495,24 @@ namespace Android.Support.V7.Widget {
 			return __ret;
 		}
 
+		[Register ("animatePersistence", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z", "GetAnimatePersistence_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Handler")]
+		public virtual unsafe bool AnimatePersistence (RecyclerView.ViewHolder viewHolder, RecyclerView.ItemAnimator.ItemHolderInfo preInfo, RecyclerView.ItemAnimator.ItemHolderInfo postInfo)
+		{
+			if (id_animatePersistence_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ == IntPtr.Zero)
+				id_animatePersistence_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_ = JNIEnv.GetMethodID (class_ref, "animatePersistence", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (preInfo);
+				__args [2] = new JValue (postInfo);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_animatePersistence_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_Landroid_support_v7_widget_RecyclerView_ItemAnimator_ItemHolderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animatePersistence", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;Landroid/support/v7/widget/RecyclerView$ItemAnimator$ItemHolderInfo;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for animateRemove, cached on first request.
 		/// </summary>
@@ -489,6 +562,22 @@ namespace Android.Support.V7.Widget {
 			__this.OnAddFinished (item);
 		}
 
+		[Register ("onAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnAddFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_onAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onAddStarting, cached on first request.
 		/// </summary>
@@ -509,6 +598,22 @@ namespace Android.Support.V7.Widget {
 			__this.OnAddStarting (item);
 		}
 
+		[Register ("onAddStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnAddStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_onAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onAddStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAddStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onChangeFinished. The Z suffix marks its extra boolean argument,
 		/// which appears as the final bool in the Action.
@@ -530,6 +635,23 @@ namespace Android.Support.V7.Widget {
 			__this.OnChangeFinished (item, oldItem);
 		}
 
+		[Register ("onChangeFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V", "GetOnChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ZHandler")]
+		public virtual unsafe void OnChangeFinished (RecyclerView.ViewHolder item, bool oldItem)
+		{
+			if (id_onChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z == IntPtr.Zero)
+				id_onChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "onChangeFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (item);
+				__args [1] = new JValue (oldItem);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onChangeFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onChangeStarting, which carries the same trailing boolean
 		/// argument.
@@ -551,6 +673,23 @@ namespace Android.Support.V7.Widget {
 			__this.OnChangeStarting (item, oldItem);
 		}
 
+		[Register ("onChangeStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V", "GetOnChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ZHandler")]
+		public virtual unsafe void OnChangeStarting (RecyclerView.ViewHolder item, bool oldItem)
+		{
+			if (id_onChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z == IntPtr.Zero)
+				id_onChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "onChangeStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (item);
+				__args [1] = new JValue (oldItem);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onChangeStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onMoveFinished, cached on first request.
 		/// </summary>
@@ -571,6 +710,22 @@ namespace Android.Support.V7.Widget {
 			__this.OnMoveFinished (item);
 		}
 
+		[Register ("onMoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnMoveFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_onMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onMoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onMoveStarting, cached on first request.
 		/// </summary>
@@ -591,6 +746,22 @@ namespace Android.Support.V7.Widget {
 			__this.OnMoveStarting (item);
 		}
 
+		[Register ("onMoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnMoveStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_onMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onMoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onRemoveFinished, cached on first request.
 		/// </summary>
@@ -611,6 +782,22 @@ namespace Android.Support.V7.Widget {
 			__this.OnRemoveFinished (item);
 		}
 
+		[Register ("onRemoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnRemoveFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_onRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onRemoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRemoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Builds the delegate for onRemoveStarting, cached on first request.
 		/// </summary>
@@ -631,5 +818,21 @@ namespace Android.Support.V7.Widget {
 			RecyclerView.ViewHolder item = global::Java.Lang.Object.GetObject<RecyclerView.ViewHolder> (native_item, JniHandleOwnership.DoNotTransfer);
 			__this.OnRemoveStarting (item);
 		}
-	}
+			[Register ("onRemoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "GetOnRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler")]
+		public virtual unsafe void OnRemoveStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_onRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onRemoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRemoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V"), __args);
+			} finally {
+			}
+		}
+}
 }

@@ -155,6 +155,19 @@ namespace Android.Support.V7.Widget
 				} finally {
 				}
 			}
+			[Register ("setGapStrategy", "(I)V", "GetSetGapStrategy_IHandler")]
+			set {
+				if (id_setGapStrategy_I == IntPtr.Zero)
+					id_setGapStrategy_I = JNIEnv.GetMethodID (class_ref, "setGapStrategy", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setGapStrategy_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGapStrategy", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -216,6 +229,19 @@ namespace Android.Support.V7.Widget
 				} finally {
 				}
 			}
+			[Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler")]
+			set {
+				if (id_setOrientation_I == IntPtr.Zero)
+					id_setOrientation_I = JNIEnv.GetMethodID (class_ref, "setOrientation", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOrientation_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrientation", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -270,6 +296,19 @@ namespace Android.Support.V7.Widget
 						return JNIEnv.CallBooleanMethod (Handle, id_getReverseLayout);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReverseLayout", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setReverseLayout", "(Z)V", "GetSetReverseLayout_ZHandler")]
+			set {
+				if (id_setReverseLayout_Z == IntPtr.Zero)
+					id_setReverseLayout_Z = JNIEnv.GetMethodID (class_ref, "setReverseLayout", "(Z)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setReverseLayout_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReverseLayout", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -329,6 +368,19 @@ namespace Android.Support.V7.Widget
 				} finally {
 				}
 			}
+			[Register ("setSpanCount", "(I)V", "GetSetSpanCount_IHandler")]
+			set {
+				if (id_setSpanCount_I == IntPtr.Zero)
+					id_setSpanCount_I = JNIEnv.GetMethodID (class_ref, "setSpanCount", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSpanCount_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSpanCount", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -361,6 +413,24 @@ namespace Android.Support.V7.Widget
 			return __ret;
 		}
 
+		[Register ("findFirstCompletelyVisibleItemPositions", "([I)[I", "GetFindFirstCompletelyVisibleItemPositions_arrayIHandler")]
+		public virtual unsafe int[] FindFirstCompletelyVisibleItemPositions (int[] into)
+		{
+			if (id_findFirstCompletelyVisibleItemPositions_arrayI == IntPtr.Zero)
+				id_findFirstCompletelyVisibleItemPositions_arrayI = JNIEnv.GetMethodID (class_ref, "findFirstCompletelyVisibleItemPositions", "([I)[I");
+			IntPtr native_into = JNIEnv.NewArray (into);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_into);
+
+				if (GetType () == ThresholdType)
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_findFirstCompletelyVisibleItemPositions_arrayI, __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+				else
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findFirstCompletelyVisibleItemPositions", "([I)[I"), __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_into);
+			}
+		}
 		/// <summary>
 		/// Method ID for calls from managed code into Java findFirstCompletelyVisibleItemPositions,
 		/// zero until first looked up.
@@ -390,6 +460,24 @@ namespace Android.Support.V7.Widget
 		}
 
 		static IntPtr id_findFirstVisibleItemPositions_arrayI;
+		[Register ("findFirstVisibleItemPositions", "([I)[I", "GetFindFirstVisibleItemPositions_arrayIHandler")]
+		public virtual unsafe int[] FindFirstVisibleItemPositions (int[] into)
+		{
+			if (id_findFirstVisibleItemPositions_arrayI == IntPtr.Zero)
+				id_findFirstVisibleItemPositions_arrayI = JNIEnv.GetMethodID (class_ref, "findFirstVisibleItemPositions", "([I)[I");
+			IntPtr native_into = JNIEnv.NewArray (into);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_into);
+
+				if (GetType () == ThresholdType)
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_findFirstVisibleItemPositions_arrayI, __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+				else
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findFirstVisibleItemPositions", "([I)[I"), __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_into);
+			}
+		}
 
 		static Delegate cb_findLastCompletelyVisibleItemPositions_arrayI;
 		static Delegate GetFindLastCompletelyVisibleItemPositions_arrayIHandler ()
@@ -413,6 +501,24 @@ namespace Android.Support.V7.Widget
 		}
 
 		static IntPtr id_findLastCompletelyVisibleItemPositions_arrayI;
+		[Register ("findLastCompletelyVisibleItemPositions", "([I)[I", "GetFindLastCompletelyVisibleItemPositions_arrayIHandler")]
+		public virtual unsafe int[] FindLastCompletelyVisibleItemPositions (int[] into)
+		{
+			if (id_findLastCompletelyVisibleItemPositions_arrayI == IntPtr.Zero)
+				id_findLastCompletelyVisibleItemPositions_arrayI = JNIEnv.GetMethodID (class_ref, "findLastCompletelyVisibleItemPositions", "([I)[I");
+			IntPtr native_into = JNIEnv.NewArray (into);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_into);
+
+				if (GetType () == ThresholdType)
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_findLastCompletelyVisibleItemPositions_arrayI, __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+				else
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findLastCompletelyVisibleItemPositions", "([I)[I"), __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_into);
+			}
+		}
 
 		static Delegate cb_findLastVisibleItemPositions_arrayI;
 		static Delegate GetFindLastVisibleItemPositions_arrayIHandler ()
@@ -437,6 +543,24 @@ namespace Android.Support.V7.Widget
 		}
 
 		static IntPtr id_findLastVisibleItemPositions_arrayI;
+		[Register ("findLastVisibleItemPositions", "([I)[I", "GetFindLastVisibleItemPositions_arrayIHandler")]
+		public virtual unsafe int[] FindLastVisibleItemPositions (int[] into)
+		{
+			if (id_findLastVisibleItemPositions_arrayI == IntPtr.Zero)
+				id_findLastVisibleItemPositions_arrayI = JNIEnv.GetMethodID (class_ref, "findLastVisibleItemPositions", "([I)[I");
+			IntPtr native_into = JNIEnv.NewArray (into);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_into);
+
+				if (GetType () == ThresholdType)
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_findLastVisibleItemPositions_arrayI, __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+				else
+					return (int[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findLastVisibleItemPositions", "([I)[I"), __args), JniHandleOwnership.TransferLocalRef, typeof (int));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_into);
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the Java callback that asks for default layout params.
@@ -540,6 +664,23 @@ namespace Android.Support.V7.Widget
 		}
 
 		static IntPtr id_scrollToPositionWithOffset_II;
+		[Register ("scrollToPositionWithOffset", "(II)V", "GetScrollToPositionWithOffset_IIHandler")]
+		public virtual unsafe void ScrollToPositionWithOffset (int position, int offset)
+		{
+			if (id_scrollToPositionWithOffset_II == IntPtr.Zero)
+				id_scrollToPositionWithOffset_II = JNIEnv.GetMethodID (class_ref, "scrollToPositionWithOffset", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (position);
+				__args [1] = new JValue (offset);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_scrollToPositionWithOffset_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scrollToPositionWithOffset", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		[Register ("android/support/v7/widget/StaggeredGridLayoutManager$AnchorInfo", DoNotGenerateAcw=true)]
 		public partial class AnchorInfo : Java.Lang.Object
@@ -647,6 +788,19 @@ namespace Android.Support.V7.Widget
 							return JNIEnv.CallBooleanMethod (Handle, id_isFullSpan);
 						else
 							return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isFullSpan", "()Z"));
+					} finally {
+					}
+				}
+				[Register ("setFullSpan", "(Z)V", "GetSetFullSpan_ZHandler")]
+				set {
+					if (id_setFullSpan_Z == IntPtr.Zero)
+						id_setFullSpan_Z = JNIEnv.GetMethodID (class_ref, "setFullSpan", "(Z)V");
+					try {
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setFullSpan_Z, new JValue (value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullSpan", "(Z)V"), new JValue (value));
 					} finally {
 					}
 				}
@@ -826,6 +980,23 @@ namespace Android.Support.V7.Widget
 				}
 
 				static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+				[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+				public virtual unsafe void WriteToParcel (Android.OS.Parcel p0, Android.OS.ParcelableWriteFlags p1)
+				{
+					if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+						id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+					try {
+						JValue* __args = stackalloc JValue [2];
+						__args [0] = new JValue (p0);
+						__args [1] = new JValue ((int) p1);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), __args);
+					} finally {
+					}
+				}
 			}
 		}
 		
@@ -954,6 +1125,23 @@ namespace Android.Support.V7.Widget
 			}
 
 			static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+			[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+			public virtual unsafe void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
+			{
+				if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+					id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (dest);
+					__args [1] = new JValue ((int) flags);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), __args);
+				} finally {
+				}
+			}
 		}
 		
 		[Register ("android/support/v7/widget/StaggeredGridLayoutManager$Span", DoNotGenerateAcw=true)]
@@ -1157,6 +1345,23 @@ namespace Android.Support.V7.Widget
 			}
 
 			static IntPtr id_getFocusableViewAfter_II;
+			[Register ("getFocusableViewAfter", "(II)Landroid/view/View;", "GetGetFocusableViewAfter_IIHandler")]
+			public virtual unsafe global::Android.Views.View GetFocusableViewAfter (int p0, int p1)
+			{
+				if (id_getFocusableViewAfter_II == IntPtr.Zero)
+					id_getFocusableViewAfter_II = JNIEnv.GetMethodID (class_ref, "getFocusableViewAfter", "(II)Landroid/view/View;");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getFocusableViewAfter_II, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFocusableViewAfter", "(II)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 	}
 }

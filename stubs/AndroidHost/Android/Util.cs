@@ -9,4 +9,9 @@ namespace Android.Util
 	{
 		public DisplayMetrics (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
+	public interface IAttributeSet : IJavaObject
+	{
+	}
 }
