@@ -9,6 +9,7 @@ using Android.Support.V4.Media;
 using Android.Support.V4.Media.Session;
 using Android.Support.V4.Print;
 using Android.Support.V4.Provider;
+using Android.Support.V7.Widget;
 
 namespace Example
 {
@@ -34,6 +35,15 @@ namespace Example
 	class SessionPlayer : MediaSessionCompat.Callback
 	{
 		public override void OnPlay () { Console.WriteLine ("app: session play"); }
+	}
+
+	class Rows : RecyclerView.LayoutManager
+	{
+		public override RecyclerView.LayoutParams GenerateDefaultLayoutParams ()
+		{
+			Console.WriteLine ("app: layout params for " + ChildCount + " rows");
+			return null;
+		}
 	}
 
 	static class Program
@@ -68,6 +78,10 @@ namespace Example
 			var sessionPlayer = new SessionPlayer ();
 			session.SetCallback (sessionPlayer);
 			JavaVM.Invoke (sessionPlayer.Handle, "onPlay", "()V");
+
+			var rows = new Rows ();
+			JavaVM.Invoke (rows.Handle, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;");
+			rows.GetChildAt (0);
 
 			Console.WriteLine ("app: orientation " + printer.Orientation + ", circular " + avatar.Circular);
 
