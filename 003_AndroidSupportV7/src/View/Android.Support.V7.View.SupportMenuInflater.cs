@@ -111,6 +111,22 @@ namespace Android.Support.V7.View {
 				return __ret;
 			}
 
+			[Register ("onMenuItemClick", "(Landroid/view/MenuItem;)Z", "GetOnMenuItemClick_Landroid_view_MenuItem_Handler")]
+			public virtual unsafe bool OnMenuItemClick (global::Android.Views.IMenuItem p0)
+			{
+				if (id_onMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+					id_onMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onMenuItemClick", "(Landroid/view/MenuItem;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_onMenuItemClick_Landroid_view_MenuItem_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMenuItemClick", "(Landroid/view/MenuItem;)Z"), __args);
+				} finally {
+				}
+			}
 
 
 		}
@@ -287,6 +303,22 @@ namespace Android.Support.V7.View {
 				__this.ReadGroup (p0);
 			}
 
+			[Register ("readGroup", "(Landroid/util/AttributeSet;)V", "GetReadGroup_Landroid_util_AttributeSet_Handler")]
+			public virtual unsafe void ReadGroup (global::Android.Util.IAttributeSet p0)
+			{
+				if (id_readGroup_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_readGroup_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "readGroup", "(Landroid/util/AttributeSet;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_readGroup_Landroid_util_AttributeSet_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "readGroup", "(Landroid/util/AttributeSet;)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_readItem_Landroid_util_AttributeSet_;
 			static IntPtr id_readItem_Landroid_util_AttributeSet_;
 			/// <summary>
@@ -311,6 +343,22 @@ namespace Android.Support.V7.View {
 				__this.ReadItem (p0);
 			}
 
+			[Register ("readItem", "(Landroid/util/AttributeSet;)V", "GetReadItem_Landroid_util_AttributeSet_Handler")]
+			public virtual unsafe void ReadItem (global::Android.Util.IAttributeSet p0)
+			{
+				if (id_readItem_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_readItem_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "readItem", "(Landroid/util/AttributeSet;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_readItem_Landroid_util_AttributeSet_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "readItem", "(Landroid/util/AttributeSet;)V"), __args);
+				} finally {
+				}
+			}
 			static Delegate cb_resetGroup;
 			static IntPtr id_resetGroup;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.view']/class[@name='SupportMenuInflater.MenuState']/method[@name='resetGroup' and count(parameter)=0]"

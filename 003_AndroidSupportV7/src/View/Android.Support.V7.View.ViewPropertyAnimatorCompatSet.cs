@@ -152,6 +152,22 @@ namespace Android.Support.V7.View {
 			return __ret;
 		}
 
+		[Register ("play", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;", "GetPlay_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Handler")]
+		public virtual unsafe global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet Play (global::Android.Support.V4.View.ViewPropertyAnimatorCompat animator)
+		{
+			if (id_play_Landroid_support_v4_view_ViewPropertyAnimatorCompat_ == IntPtr.Zero)
+				id_play_Landroid_support_v4_view_ViewPropertyAnimatorCompat_ = JNIEnv.GetMethodID (class_ref, "play", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (animator);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallObjectMethod  (Handle, id_play_Landroid_support_v4_view_ViewPropertyAnimatorCompat_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "play", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_playSequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_;
 		static IntPtr id_playSequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_;
 		/// <summary>
@@ -178,6 +194,23 @@ namespace Android.Support.V7.View {
 			return __ret;
 		}
 
+		[Register ("playSequentially", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;", "GetPlaySequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Handler")]
+		public virtual unsafe global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet PlaySequentially (global::Android.Support.V4.View.ViewPropertyAnimatorCompat anim1, global::Android.Support.V4.View.ViewPropertyAnimatorCompat anim2)
+		{
+			if (id_playSequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_ == IntPtr.Zero)
+				id_playSequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_ = JNIEnv.GetMethodID (class_ref, "playSequentially", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (anim1);
+				__args [1] = new JValue (anim2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallObjectMethod  (Handle, id_playSequentially_Landroid_support_v4_view_ViewPropertyAnimatorCompat_Landroid_support_v4_view_ViewPropertyAnimatorCompat_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playSequentially", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat;Landroid/support/v4/view/ViewPropertyAnimatorCompat;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// The J in these names is the JNI type code for a Java long, which is the parameter type
 		/// of setDuration.
@@ -201,6 +234,22 @@ namespace Android.Support.V7.View {
 			return JNIEnv.ToLocalJniHandle (__this.SetDuration (duration));
 		}
 
+		[Register ("setDuration", "(J)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;", "GetSetDuration_JHandler")]
+		public virtual unsafe global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet SetDuration (long duration)
+		{
+			if (id_setDuration_J == IntPtr.Zero)
+				id_setDuration_J = JNIEnv.GetMethodID (class_ref, "setDuration", "(J)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (duration);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallObjectMethod  (Handle, id_setDuration_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDuration", "(J)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_setInterpolator_Landroid_view_animation_Interpolator_;
 		static IntPtr id_setInterpolator_Landroid_view_animation_Interpolator_;
 		/// <summary>
@@ -226,6 +275,22 @@ namespace Android.Support.V7.View {
 			return __ret;
 		}
 
+		[Register ("setInterpolator", "(Landroid/view/animation/Interpolator;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;", "GetSetInterpolator_Landroid_view_animation_Interpolator_Handler")]
+		public virtual unsafe global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet SetInterpolator (global::Android.Views.Animations.IInterpolator interpolator)
+		{
+			if (id_setInterpolator_Landroid_view_animation_Interpolator_ == IntPtr.Zero)
+				id_setInterpolator_Landroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "setInterpolator", "(Landroid/view/animation/Interpolator;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (interpolator);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallObjectMethod  (Handle, id_setInterpolator_Landroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInterpolator", "(Landroid/view/animation/Interpolator;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
 		static IntPtr id_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
 		/// <summary>
@@ -251,6 +316,22 @@ namespace Android.Support.V7.View {
 			return __ret;
 		}
 
+		[Register ("setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;", "GetSetListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_Handler")]
+		public virtual unsafe global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet SetListener (global::Android.Support.V4.View.IViewPropertyAnimatorListener listener)
+		{
+			if (id_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_ == IntPtr.Zero)
+				id_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallObjectMethod  (Handle, id_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ViewPropertyAnimatorCompatSet> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)Landroid/support/v7/view/ViewPropertyAnimatorCompatSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_start;
 		static IntPtr id_start;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.view']/class[@name='ViewPropertyAnimatorCompatSet']/method[@name='start' and count(parameter)=0]"

@@ -15,7 +15,6 @@ using Android.Support.V4.Util;
 using Android.Util;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Java.Lang.Ref;
 using Android.Runtime;
 
 namespace Android.Support.V7.Widget
@@ -193,7 +192,28 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 #pragma warning restore 0169
-		}
+				[Register ("createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;", "GetCreateFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_Handler")]
+			public virtual unsafe global::Android.Graphics.Drawables.Drawable CreateFromXmlInner (global::Android.Content.Context p0, global::System.Xml.XmlReader p1, global::Android.Util.IAttributeSet p2, global::Android.Content.Res.Resources.Theme p3)
+			{
+				if (id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ == IntPtr.Zero)
+					id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ = JNIEnv.GetMethodID (class_ref, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;");
+				IntPtr native_p1 = global::Android.Runtime.XmlReaderPullParser.ToLocalJniHandle (p1);
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (native_p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+	}
 
 		/// <summary>
 		/// Wraps the Java colour-filter LRU cache subclass; the shown surface is limited to
@@ -337,7 +357,28 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 #pragma warning restore 0169
-		}
+				[Register ("createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;", "GetCreateFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_Handler")]
+			public virtual unsafe global::Android.Graphics.Drawables.Drawable CreateFromXmlInner (global::Android.Content.Context p0, global::System.Xml.XmlReader p1, global::Android.Util.IAttributeSet p2, global::Android.Content.Res.Resources.Theme p3)
+			{
+				if (id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ == IntPtr.Zero)
+					id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ = JNIEnv.GetMethodID (class_ref, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;");
+				IntPtr native_p1 = global::Android.Runtime.XmlReaderPullParser.ToLocalJniHandle (p1);
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (native_p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+	}
 
 		[global::Android.Runtime.RegisterAttribute ("android/support/v7/widget/AppCompatDrawableManager$VdcInflateDelegate", DoNotGenerateAcw=true)]
 		public partial class VdcInflateDelegate : global::Java.Lang.Object, global::Android.Support.V7.Widget.AppCompatDrawableManager.IInflateDelegate {
@@ -401,7 +442,28 @@ namespace Android.Support.V7.Widget
 				return __ret;
 			}
 #pragma warning restore 0169
-		}
+				[Register ("createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;", "GetCreateFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_Handler")]
+			public virtual unsafe global::Android.Graphics.Drawables.Drawable CreateFromXmlInner (global::Android.Content.Context p0, global::System.Xml.XmlReader p1, global::Android.Util.IAttributeSet p2, global::Android.Content.Res.Resources.Theme p3)
+			{
+				if (id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ == IntPtr.Zero)
+					id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_ = JNIEnv.GetMethodID (class_ref, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;");
+				IntPtr native_p1 = global::Android.Runtime.XmlReaderPullParser.ToLocalJniHandle (p1);
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (native_p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_createFromXmlInner_Landroid_content_Context_Lorg_xmlpull_v1_XmlPullParser_Landroid_util_AttributeSet_Landroid_content_res_Resources_Theme_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createFromXmlInner", "(Landroid/content/Context;Lorg/xmlpull/v1/XmlPullParser;Landroid/util/AttributeSet;Landroid/content/res/Resources$Theme;)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+	}
 
 		/// <summary>
 		/// The third argument names the invoker type that wraps Java objects implementing this

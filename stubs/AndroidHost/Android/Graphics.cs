@@ -32,6 +32,18 @@ namespace Android.Graphics
 	{
 		public PointF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/graphics/PorterDuff", DoNotGenerateAcw=true)]
+	public class PorterDuff : Java.Lang.Object
+	{
+		public PorterDuff (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/graphics/PorterDuff$Mode", DoNotGenerateAcw=true)]
+		public sealed class Mode : Java.Lang.Object
+		{
+			public Mode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+	}
 }
 
 namespace Android.Graphics.Drawables

@@ -14,6 +14,11 @@ namespace Android.Views
 	public class View : Java.Lang.Object
 	{
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual bool Enabled {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), "isEnabled", "()Z")); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), "setEnabled", "(Z)V"), new JValue (value)); }
+		}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
@@ -38,6 +43,32 @@ namespace Android.Views
 	public sealed class MotionEvent : Java.Lang.Object
 	{
 		public MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+	[Register ("android/view/MenuInflater", DoNotGenerateAcw=true)]
+	public class MenuInflater : Java.Lang.Object
+	{
+		public MenuInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/Menu", DoNotGenerateAcw=true)]
+	public interface IMenu : IJavaObject
+	{
+	}
+
+	[Register ("android/view/SubMenu", DoNotGenerateAcw=true)]
+	public interface ISubMenu : IMenu
+	{
+	}
+
+	[Register ("android/view/MenuItem", DoNotGenerateAcw=true)]
+	public interface IMenuItem : IJavaObject
+	{
+	}
+
+	[Register ("android/view/MenuItem$OnMenuItemClickListener", DoNotGenerateAcw=true)]
+	public interface IMenuItemOnMenuItemClickListener : IJavaObject
+	{
+		bool OnMenuItemClick (IMenuItem item);
 	}
 }
 

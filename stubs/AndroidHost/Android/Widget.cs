@@ -9,4 +9,22 @@ namespace Android.Widget
 	{
 		protected BaseAdapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw=true)]
+	public class LinearLayout : Android.Views.ViewGroup
+	{
+		public LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/TextView", DoNotGenerateAcw=true)]
+	public class TextView : Android.Views.View
+	{
+		public TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw=true)]
+	public class EditText : TextView
+	{
+		public EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

@@ -119,6 +119,22 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setCheckable", "(Z)V", "GetSetCheckable_ZHandler")]
+		public virtual unsafe void SetCheckable (bool checkable)
+		{
+			if (id_setCheckable_Z == IntPtr.Zero)
+				id_setCheckable_Z = JNIEnv.GetMethodID (class_ref, "setCheckable", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (checkable);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCheckable_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCheckable", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setChecked_Z;
 		static IntPtr id_setChecked_Z;
 #pragma warning disable 0169
@@ -137,6 +153,22 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setChecked", "(Z)V", "GetSetChecked_ZHandler")]
+		public virtual unsafe void SetChecked (bool checkedValue)
+		{
+			if (id_setChecked_Z == IntPtr.Zero)
+				id_setChecked_Z = JNIEnv.GetMethodID (class_ref, "setChecked", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (checkedValue);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setChecked_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChecked", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		public void SetEnabled (bool enabled)
 		{
 			// Assigns the inherited Enabled property, giving a method form of the same setting.
@@ -161,6 +193,22 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setForceShowIcon", "(Z)V", "GetSetForceShowIcon_ZHandler")]
+		public virtual unsafe void SetForceShowIcon (bool forceShow)
+		{
+			if (id_setForceShowIcon_Z == IntPtr.Zero)
+				id_setForceShowIcon_Z = JNIEnv.GetMethodID (class_ref, "setForceShowIcon", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (forceShow);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setForceShowIcon_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForceShowIcon", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setIcon_Landroid_graphics_drawable_Drawable_;
 		static IntPtr id_setIcon_Landroid_graphics_drawable_Drawable_;
 #pragma warning disable 0169
@@ -181,6 +229,22 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setIcon", "(Landroid/graphics/drawable/Drawable;)V", "GetSetIcon_Landroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe void SetIcon (global::Android.Graphics.Drawables.Drawable icon)
+		{
+			if (id_setIcon_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+				id_setIcon_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setIcon", "(Landroid/graphics/drawable/Drawable;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (icon);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setIcon_Landroid_graphics_drawable_Drawable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(Landroid/graphics/drawable/Drawable;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setShortcut_ZC;
 		static IntPtr id_setShortcut_ZC;
 #pragma warning disable 0169
@@ -200,6 +264,23 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setShortcut", "(ZC)V", "GetSetShortcut_ZCHandler")]
+		public virtual unsafe void SetShortcut (bool showShortcut, char shortcutKey)
+		{
+			if (id_setShortcut_ZC == IntPtr.Zero)
+				id_setShortcut_ZC = JNIEnv.GetMethodID (class_ref, "setShortcut", "(ZC)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (showShortcut);
+				__args [1] = new JValue (shortcutKey);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setShortcut_ZC, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShortcut", "(ZC)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setTitle_Ljava_lang_CharSequence_;
 		static IntPtr id_setTitle_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -220,6 +301,24 @@ namespace Android.Support.V7.View.Menu {
 		}
 #pragma warning restore 0169
 
+		[Register ("setTitle", "(Ljava/lang/CharSequence;)V", "GetSetTitle_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetTitle (global::Java.Lang.ICharSequence title)
+		{
+			if (id_setTitle_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/CharSequence;)V");
+			IntPtr native_title = CharSequence.ToLocalJniHandle (title);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_title);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_CharSequence_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/CharSequence;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_title);
+			}
+		}
 		public void SetTitle (string title)
 		{
 			// A null title stays null; otherwise the text is copied into a new Java string. For
