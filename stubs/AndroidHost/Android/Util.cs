@@ -14,4 +14,10 @@ namespace Android.Util
 	public interface IAttributeSet : IJavaObject
 	{
 	}
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
+	internal class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet
+	{
+		public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

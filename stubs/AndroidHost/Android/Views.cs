@@ -65,6 +65,12 @@ namespace Android.Views
 	{
 	}
 
+	[Register ("android/view/MenuItem", DoNotGenerateAcw=true)]
+	internal class IMenuItemInvoker : Java.Lang.Object, IMenuItem
+	{
+		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/view/MenuItem$OnMenuItemClickListener", DoNotGenerateAcw=true)]
 	public interface IMenuItemOnMenuItemClickListener : IJavaObject
 	{
