@@ -448,6 +448,22 @@ namespace Android.Support.V7.Media
 			}
 
 			static IntPtr id_onReceive_Landroid_content_Context_Landroid_content_Intent_;
+			public override unsafe void OnReceive (global::Android.Content.Context context, global::Android.Content.Intent intent)
+			{
+				if (id_onReceive_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+					id_onReceive_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (context);
+					__args [1] = new JValue (intent);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onReceive_Landroid_content_Context_Landroid_content_Intent_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
+				} finally {
+				}
+			}
 
 			/// <summary>
 			/// Internal, so code outside this assembly can only obtain a StatusReceiver by wrapping

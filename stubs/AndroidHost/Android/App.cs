@@ -14,6 +14,11 @@ namespace Android.App
 	public abstract class Service : Android.Content.Context
 	{
 		public Service (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual Android.OS.IBinder OnBind (Android.Content.Intent intent)
+		{
+			return null;
+		}
 	}
 
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw=true)]

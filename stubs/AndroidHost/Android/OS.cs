@@ -66,4 +66,16 @@ namespace Android.OS
 		None = 0,
 		ReturnValue = 1
 	}
+
+	[Register ("android/os/Messenger", DoNotGenerateAcw=true)]
+	public sealed class Messenger : Java.Lang.Object, IParcelable
+	{
+		public Messenger (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/IBinder$DeathRecipient", DoNotGenerateAcw=true)]
+	public interface IBinderDeathRecipient : IJavaObject
+	{
+		void BinderDied ();
+	}
 }
