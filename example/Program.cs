@@ -9,6 +9,7 @@ using Android.Support.V4.Media;
 using Android.Support.V4.Media.Session;
 using Android.Support.V4.Print;
 using Android.Support.V4.Provider;
+using Android.Support.V7.Media;
 using Android.Support.V7.Widget;
 
 namespace Example
@@ -43,6 +44,16 @@ namespace Example
 		{
 			Console.WriteLine ("app: layout params for " + ChildCount + " rows");
 			return null;
+		}
+	}
+
+	class Screens : MediaRouteProvider
+	{
+		public Screens (Context context) : base (context) {}
+
+		public override void OnDiscoveryRequestChanged (MediaRouteDiscoveryRequest request)
+		{
+			Console.WriteLine ("app: discovery request, active scan " + request.IsActiveScan);
 		}
 	}
 
@@ -82,6 +93,12 @@ namespace Example
 			var rows = new Rows ();
 			JavaVM.Invoke (rows.Handle, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;");
 			rows.GetChildAt (0);
+
+			var selector = new MediaRouteSelector.Builder ().AddControlCategory (MediaControlIntent.CategoryRemotePlayback).Build ();
+			var screens = new Screens (context);
+			var request = JavaVM.NewObject ("android/support/v7/media/MediaRouteDiscoveryRequest");
+			JavaVM.Invoke (screens.Handle, "onDiscoveryRequestChanged", "(Landroid/support/v7/media/MediaRouteDiscoveryRequest;)V", request);
+			Console.WriteLine ("app: selector categories " + string.Join (", ", selector.ControlCategories));
 
 			Console.WriteLine ("app: orientation " + printer.Orientation + ", circular " + avatar.Circular);
 

@@ -331,7 +331,7 @@ namespace Android.Support.V7.Media
 		}
 
 		/// <summary>
-		/// Binds MediaRouteDescriptor$Builder; only Build is exposed here.
+		/// Binds MediaRouteDescriptor$Builder: a route's id and name, its control filters, and Build.
 		/// </summary>
 		[Register ("android/support/v7/media/MediaRouteDescriptor$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object
@@ -370,12 +370,48 @@ namespace Android.Support.V7.Media
 				get { return JNIEnv.FindClass ("android/support/v7/media/MediaRouteDescriptor$Builder", ref java_class_handle); }
 			}
 
+			[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+			public Builder (string id, string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_id = JNIEnv.NewString (id);
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue [] __args = new JValue [] {
+						new JValue (native_id),
+						new JValue (native_name)
+					};
+					if (id_ctor_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/lang/String;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_id);
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }
 			}
 
 			protected override Type ThresholdType {
 				get { return typeof (MediaRouteDescriptor.Builder); }
+			}
+
+			[Register ("addControlFilter", "(Landroid/content/IntentFilter;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder AddControlFilter (Android.Content.IntentFilter filter)
+			{
+				if (id_addControlFilter_Landroid_content_IntentFilter_ == IntPtr.Zero)
+					id_addControlFilter_Landroid_content_IntentFilter_ = JNIEnv.GetMethodID (class_ref, "addControlFilter", "(Landroid/content/IntentFilter;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (filter);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod  (Handle, id_addControlFilter_Landroid_content_IntentFilter_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			[Register ("build", "()Landroid/support/v7/media/MediaRouteDescriptor;", "")]

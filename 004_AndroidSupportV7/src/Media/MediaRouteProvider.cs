@@ -197,17 +197,31 @@ namespace Android.Support.V7.Media {
 		{
 			MediaRouteProvider __this = GetObject<MediaRouteProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string routeId = JNIEnv.GetString (native_routeId, JniHandleOwnership.DoNotTransfer);
-			// OnCreateRouteController is declared outside what is shown here; a null return
-			// becomes a null Java reference.
+			// A null return becomes a null Java reference.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateRouteController (routeId));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Kept alongside the connector even though no non-virtual call in this type uses it.
-		/// </summary>
 		static IntPtr id_onCreateRouteController_Ljava_lang_String_;
+		[Register ("onCreateRouteController", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteProvider$RouteController;", "GetOnCreateRouteController_Ljava_lang_String_Handler")]
+		public virtual unsafe MediaRouteProvider.RouteController OnCreateRouteController (string routeId)
+		{
+			if (id_onCreateRouteController_Ljava_lang_String_ == IntPtr.Zero)
+				id_onCreateRouteController_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onCreateRouteController", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteProvider$RouteController;");
+			IntPtr native_routeId = JNIEnv.NewString (routeId);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_routeId);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<MediaRouteProvider.RouteController> (JNIEnv.CallObjectMethod  (Handle, id_onCreateRouteController_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<MediaRouteProvider.RouteController> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateRouteController", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteProvider$RouteController;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_routeId);
+			}
+		}
 
 		static Delegate cb_onDiscoveryRequestChanged_Landroid_support_v7_media_MediaRouteDiscoveryRequest_;
 #pragma warning disable 0169
@@ -323,6 +337,23 @@ namespace Android.Support.V7.Media {
 #pragma warning restore 0169
 
 		static IntPtr id_onDescriptorChanged_Landroid_support_v7_media_MediaRouteProvider_Landroid_support_v7_media_MediaRouteProviderDescriptor_;
+		[Register ("onDescriptorChanged", "(Landroid/support/v7/media/MediaRouteProvider;Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", "GetOnDescriptorChanged_Landroid_support_v7_media_MediaRouteProvider_Landroid_support_v7_media_MediaRouteProviderDescriptor_Handler")]
+		public virtual unsafe void OnDescriptorChanged (MediaRouteProvider provider, MediaRouteProviderDescriptor descriptor)
+		{
+			if (id_onDescriptorChanged_Landroid_support_v7_media_MediaRouteProvider_Landroid_support_v7_media_MediaRouteProviderDescriptor_ == IntPtr.Zero)
+				id_onDescriptorChanged_Landroid_support_v7_media_MediaRouteProvider_Landroid_support_v7_media_MediaRouteProviderDescriptor_ = JNIEnv.GetMethodID (class_ref, "onDescriptorChanged", "(Landroid/support/v7/media/MediaRouteProvider;Landroid/support/v7/media/MediaRouteProviderDescriptor;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (provider);
+				__args [1] = new JValue (descriptor);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onDescriptorChanged_Landroid_support_v7_media_MediaRouteProvider_Landroid_support_v7_media_MediaRouteProviderDescriptor_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDescriptorChanged", "(Landroid/support/v7/media/MediaRouteProvider;Landroid/support/v7/media/MediaRouteProviderDescriptor;)V"), __args);
+			} finally {
+			}
+		}
 		}
 
 		/// <summary>
@@ -481,6 +512,23 @@ namespace Android.Support.V7.Media {
 #pragma warning restore 0169
 
 		static IntPtr id_onControlRequest_Landroid_content_Intent_Landroid_support_v7_media_MediaRouter_ControlRequestCallback_;
+		[Register ("onControlRequest", "(Landroid/content/Intent;Landroid/support/v7/media/MediaRouter$ControlRequestCallback;)Z", "GetOnControlRequest_Landroid_content_Intent_Landroid_support_v7_media_MediaRouter_ControlRequestCallback_Handler")]
+		public virtual unsafe bool OnControlRequest (Android.Content.Intent intent, MediaRouter.ControlRequestCallback callback)
+		{
+			if (id_onControlRequest_Landroid_content_Intent_Landroid_support_v7_media_MediaRouter_ControlRequestCallback_ == IntPtr.Zero)
+				id_onControlRequest_Landroid_content_Intent_Landroid_support_v7_media_MediaRouter_ControlRequestCallback_ = JNIEnv.GetMethodID (class_ref, "onControlRequest", "(Landroid/content/Intent;Landroid/support/v7/media/MediaRouter$ControlRequestCallback;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (intent);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onControlRequest_Landroid_content_Intent_Landroid_support_v7_media_MediaRouter_ControlRequestCallback_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControlRequest", "(Landroid/content/Intent;Landroid/support/v7/media/MediaRouter$ControlRequestCallback;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onRelease;
 #pragma warning disable 0169
@@ -570,6 +618,22 @@ namespace Android.Support.V7.Media {
 #pragma warning restore 0169
 
 		static IntPtr id_onSetVolume_I;
+		[Register ("onSetVolume", "(I)V", "GetOnSetVolume_IHandler")]
+		public virtual unsafe void OnSetVolume (int volume)
+		{
+			if (id_onSetVolume_I == IntPtr.Zero)
+				id_onSetVolume_I = JNIEnv.GetMethodID (class_ref, "onSetVolume", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (volume);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSetVolume_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetVolume", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onUnselect;
 #pragma warning disable 0169
@@ -626,6 +690,22 @@ namespace Android.Support.V7.Media {
 #pragma warning restore 0169
 
 		static IntPtr id_onUnselect_I;
+		[Register ("onUnselect", "(I)V", "GetOnUnselect_IHandler")]
+		public virtual unsafe void OnUnselect (int reason)
+		{
+			if (id_onUnselect_I == IntPtr.Zero)
+				id_onUnselect_I = JNIEnv.GetMethodID (class_ref, "onUnselect", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (reason);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onUnselect_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUnselect", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onUpdateVolume_I;
 #pragma warning disable 0169
@@ -647,6 +727,22 @@ namespace Android.Support.V7.Media {
 #pragma warning restore 0169
 
 		static IntPtr id_onUpdateVolume_I;
+		[Register ("onUpdateVolume", "(I)V", "GetOnUpdateVolume_IHandler")]
+		public virtual unsafe void OnUpdateVolume (int delta)
+		{
+			if (id_onUpdateVolume_I == IntPtr.Zero)
+				id_onUpdateVolume_I = JNIEnv.GetMethodID (class_ref, "onUpdateVolume", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (delta);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onUpdateVolume_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUpdateVolume", "(I)V"), __args);
+			} finally {
+			}
+		}
 		}
 
 		/// <summary>

@@ -159,6 +159,19 @@ namespace Android.Support.V7.Media
 
             static IntPtr id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_;
             static IntPtr id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_;
+            [Register ("addRoute", "(Landroid/support/v7/media/MediaRouteDescriptor;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;", "")]
+            public unsafe global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder AddRoute (global::Android.Support.V7.Media.MediaRouteDescriptor route)
+            {
+                if (id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_ == IntPtr.Zero)
+                    id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_ = JNIEnv.GetMethodID (class_ref, "addRoute", "(Landroid/support/v7/media/MediaRouteDescriptor;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (route);
+                    return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod  (Handle, id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
+
             static IntPtr id_addRoutes_Ljava_util_Collection_;
             static IntPtr id_build;
             // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteProviderDescriptor.Builder']/method[@name='build' and count(parameter)=0]"

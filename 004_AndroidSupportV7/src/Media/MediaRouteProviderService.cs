@@ -362,6 +362,23 @@ namespace Android.Support.V7.Media
         }
 
         static IntPtr id_onBind_Landroid_content_Intent_;
+        [Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+        public override unsafe global::Android.OS.IBinder OnBind (global::Android.Content.Intent intent)
+        {
+            if (id_onBind_Landroid_content_Intent_ == IntPtr.Zero)
+                id_onBind_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (intent);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_onBind_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
         // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteProviderService']/method[@name='onCreateMediaRouteProvider' and count(parameter)=0]"
         [Register ("onCreateMediaRouteProvider", "()Landroid/support/v7/media/MediaRouteProvider;", "GetOnCreateMediaRouteProviderHandler")]
         public abstract MediaRouteProvider OnCreateMediaRouteProvider ();

@@ -90,6 +90,21 @@ namespace Android.Support.V7.Media
 
             static IntPtr id_addControlCategories_Ljava_util_Collection_;
             static IntPtr id_addControlCategory_Ljava_lang_String_;
+            [Register ("addControlCategory", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "")]
+            public unsafe global::Android.Support.V7.Media.MediaRouteSelector.Builder AddControlCategory (string category)
+            {
+                if (id_addControlCategory_Ljava_lang_String_ == IntPtr.Zero)
+                    id_addControlCategory_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addControlCategory", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;");
+                IntPtr native_category = JNIEnv.NewString (category);
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_category);
+                    return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteSelector.Builder> (JNIEnv.CallObjectMethod  (Handle, id_addControlCategory_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_category);
+                }
+            }
+
             static IntPtr id_addSelector_Landroid_support_v7_media_MediaRouteSelector_;
             static IntPtr id_build;
             // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteSelector.Builder']/method[@name='build' and count(parameter)=0]"

@@ -48,6 +48,28 @@ namespace Android.Support.V7.Media {
 
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_support_v7_media_MediaRouter_RouteInfo_;
 
+		[Register (".ctor", "(Landroid/content/Context;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "")]
+		public RemotePlaybackClient (global::Android.Content.Context context, MediaRouter.RouteInfo route) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue [] __args = new JValue [] {
+				new JValue (context),
+				new JValue (route)
+			};
+			if (GetType () != typeof (RemotePlaybackClient)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_support_v7_media_MediaRouter_RouteInfo_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_support_v7_media_MediaRouter_RouteInfo_, __args);
+		}
+
 		/// <summary>
 		/// Each bound Java method gets a pair of statics: the cached delegate Java uses to reach a
 		/// managed override, and the cached method ID managed code uses to call Java.
@@ -300,6 +322,24 @@ namespace Android.Support.V7.Media {
 			__this.EndSession (extras, callback);
 		}
 
+		[Register ("endSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetEndSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void EndSession (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_endSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_endSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "endSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_endSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "endSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_;
 		static IntPtr id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_;
 
@@ -332,6 +372,30 @@ namespace Android.Support.V7.Media {
 			__this.Enqueue (contentUri, mimeType, metadata, positionMillis, extras, callback);
 		}
 
+		[Register ("enqueue", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", "GetEnqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_Handler")]
+		public virtual unsafe void Enqueue (global::Android.Net.Uri contentUri, string mimeType, global::Android.OS.Bundle metadata, long positionMillis, global::Android.OS.Bundle extras, ItemActionCallback callback)
+		{
+			if (id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ == IntPtr.Zero)
+				id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ = JNIEnv.GetMethodID (class_ref, "enqueue", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V");
+			IntPtr native_mimeType = JNIEnv.NewString (mimeType);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (contentUri);
+				__args [1] = new JValue (native_mimeType);
+				__args [2] = new JValue (metadata);
+				__args [3] = new JValue (positionMillis);
+				__args [4] = new JValue (extras);
+				__args [5] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueue", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_mimeType);
+			}
+		}
+
 		static Delegate cb_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 		static IntPtr id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 
@@ -355,6 +419,24 @@ namespace Android.Support.V7.Media {
 			global::Android.OS.Bundle extras = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
 			SessionActionCallback callback = Java.Lang.Object.GetObject<SessionActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.GetSessionStatus (extras, callback);
+		}
+
+		[Register ("getSessionStatus", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetGetSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void GetSessionStatus (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "getSessionStatus", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionStatus", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_;
@@ -384,6 +466,27 @@ namespace Android.Support.V7.Media {
 			__this.GetStatus (itemId, extras, callback);
 		}
 
+		[Register ("getStatus", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", "GetGetStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_Handler")]
+		public virtual unsafe void GetStatus (string itemId, global::Android.OS.Bundle extras, ItemActionCallback callback)
+		{
+			if (id_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ == IntPtr.Zero)
+				id_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ = JNIEnv.GetMethodID (class_ref, "getStatus", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_itemId);
+				__args [1] = new JValue (extras);
+				__args [2] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStatus", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
+
 		static Delegate cb_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 		static IntPtr id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 
@@ -403,6 +506,24 @@ namespace Android.Support.V7.Media {
 			global::Android.OS.Bundle extras = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
 			SessionActionCallback callback = Java.Lang.Object.GetObject<SessionActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.Pause (extras, callback);
+		}
+
+		[Register ("pause", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetPause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void Pause (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "pause", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pause", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_;
@@ -430,6 +551,30 @@ namespace Android.Support.V7.Media {
 			global::Android.OS.Bundle extras = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
 			ItemActionCallback callback = Java.Lang.Object.GetObject<ItemActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.Play (contentUri, mimeType, metadata, positionMillis, extras, callback);
+		}
+
+		[Register ("play", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", "GetPlay_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_Handler")]
+		public virtual unsafe void Play (global::Android.Net.Uri contentUri, string mimeType, global::Android.OS.Bundle metadata, long positionMillis, global::Android.OS.Bundle extras, ItemActionCallback callback)
+		{
+			if (id_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ == IntPtr.Zero)
+				id_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ = JNIEnv.GetMethodID (class_ref, "play", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V");
+			IntPtr native_mimeType = JNIEnv.NewString (mimeType);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (contentUri);
+				__args [1] = new JValue (native_mimeType);
+				__args [2] = new JValue (metadata);
+				__args [3] = new JValue (positionMillis);
+				__args [4] = new JValue (extras);
+				__args [5] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "play", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_mimeType);
+			}
 		}
 
 		static Delegate cb_release;
@@ -493,6 +638,27 @@ namespace Android.Support.V7.Media {
 			__this.Remove (itemId, extras, callback);
 		}
 
+		[Register ("remove", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", "GetRemove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_Handler")]
+		public virtual unsafe void Remove (string itemId, global::Android.OS.Bundle extras, ItemActionCallback callback)
+		{
+			if (id_remove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ == IntPtr.Zero)
+				id_remove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_itemId);
+				__args [1] = new JValue (extras);
+				__args [2] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_remove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
+
 		static Delegate cb_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 		static IntPtr id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 
@@ -513,6 +679,24 @@ namespace Android.Support.V7.Media {
 			global::Android.OS.Bundle extras = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
 			SessionActionCallback callback = Java.Lang.Object.GetObject<SessionActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.Resume (extras, callback);
+		}
+
+		[Register ("resume", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetResume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void Resume (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "resume", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resume", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_;
@@ -540,6 +724,28 @@ namespace Android.Support.V7.Media {
 			__this.Seek (itemId, positionMillis, extras, callback);
 		}
 
+		[Register ("seek", "(Ljava/lang/String;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", "GetSeek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_Handler")]
+		public virtual unsafe void Seek (string itemId, long positionMillis, global::Android.OS.Bundle extras, ItemActionCallback callback)
+		{
+			if (id_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ == IntPtr.Zero)
+				id_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_ = JNIEnv.GetMethodID (class_ref, "seek", "(Ljava/lang/String;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_itemId);
+				__args [1] = new JValue (positionMillis);
+				__args [2] = new JValue (extras);
+				__args [3] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seek", "(Ljava/lang/String;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
+
 		static Delegate cb_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_;
 		static IntPtr id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_;
 
@@ -564,6 +770,23 @@ namespace Android.Support.V7.Media {
 			__this.SetStatusCallback (callback);
 		}
 
+		[Register ("setStatusCallback", "(Landroid/support/v7/media/RemotePlaybackClient$StatusCallback;)V", "GetSetStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_Handler")]
+		public virtual unsafe void SetStatusCallback (StatusCallback callback)
+		{
+			if (id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_ == IntPtr.Zero)
+				id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_ = JNIEnv.GetMethodID (class_ref, "setStatusCallback", "(Landroid/support/v7/media/RemotePlaybackClient$StatusCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatusCallback", "(Landroid/support/v7/media/RemotePlaybackClient$StatusCallback;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 		static IntPtr id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
 
@@ -584,6 +807,24 @@ namespace Android.Support.V7.Media {
 			global::Android.OS.Bundle extras = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
 			SessionActionCallback callback = Java.Lang.Object.GetObject<SessionActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.StartSession (extras, callback);
+		}
+
+		[Register ("startSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetStartSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void StartSession (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "startSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_;
@@ -607,5 +848,22 @@ namespace Android.Support.V7.Media {
 			SessionActionCallback callback = Java.Lang.Object.GetObject<SessionActionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.Stop (extras, callback);
 		}
-	}
+			[Register ("stop", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V", "GetStop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_Handler")]
+		public virtual unsafe void Stop (global::Android.OS.Bundle extras, SessionActionCallback callback)
+		{
+			if (id_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ == IntPtr.Zero)
+				id_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_ = JNIEnv.GetMethodID (class_ref, "stop", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (extras);
+				__args [1] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "stop", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+			} finally {
+			}
+		}
+}
 }

@@ -111,7 +111,27 @@ namespace Android.Support.V7.Media
 				Bundle data = Java.Lang.Object.GetObject<Bundle> (native_data, JniHandleOwnership.DoNotTransfer);
 				__this.OnError (error, code, data);
 			}
-		}
+				[Register ("onError", "(Ljava/lang/String;ILandroid/os/Bundle;)V", "GetOnError_Ljava_lang_String_ILandroid_os_Bundle_Handler")]
+			public virtual unsafe void OnError (string error, int code, Bundle data)
+			{
+				if (id_onError_Ljava_lang_String_ILandroid_os_Bundle_ == IntPtr.Zero)
+					id_onError_Ljava_lang_String_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/String;ILandroid/os/Bundle;)V");
+				IntPtr native_error = JNIEnv.NewString (error);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_error);
+					__args [1] = new JValue (code);
+					__args [2] = new JValue (data);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onError_Ljava_lang_String_ILandroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Ljava/lang/String;ILandroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_error);
+				}
+			}
+	}
 		
 		/// <summary>
 		/// Concrete subclass used to wrap a Java ActionCallback object that has no managed subclass
@@ -205,7 +225,31 @@ namespace Android.Support.V7.Media
 				MediaItemStatus itemStatus = Java.Lang.Object.GetObject<MediaItemStatus> (native_itemStatus, JniHandleOwnership.DoNotTransfer);
 				__this.OnResult (data, sessionId, sessionStatus, itemId, itemStatus);
 			}
-		}
+				[Register ("onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V", "GetOnResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_Handler")]
+			public virtual unsafe void OnResult (Bundle data, string sessionId, MediaSessionStatus sessionStatus, string itemId, MediaItemStatus itemStatus)
+			{
+				if (id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_ == IntPtr.Zero)
+					id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V");
+				IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+				IntPtr native_itemId = JNIEnv.NewString (itemId);
+				try {
+					JValue* __args = stackalloc JValue [5];
+					__args [0] = new JValue (data);
+					__args [1] = new JValue (native_sessionId);
+					__args [2] = new JValue (sessionStatus);
+					__args [3] = new JValue (native_itemId);
+					__args [4] = new JValue (itemStatus);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_sessionId);
+					JNIEnv.DeleteLocalRef (native_itemId);
+				}
+			}
+	}
 		
 		[global::Android.Runtime.Register ("android/support/v7/media/RemotePlaybackClient$ItemActionCallback", DoNotGenerateAcw=true)]
 		internal class ItemActionCallbackInvoker : ItemActionCallback {
@@ -281,7 +325,27 @@ namespace Android.Support.V7.Media
 				MediaSessionStatus sessionStatus = Java.Lang.Object.GetObject<MediaSessionStatus> (native_sessionStatus, JniHandleOwnership.DoNotTransfer);
 				__this.OnResult (data, sessionId, sessionStatus);
 			}
-		}
+				[Register ("onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V", "GetOnResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Handler")]
+			public virtual unsafe void OnResult (Bundle data, string sessionId, MediaSessionStatus sessionStatus)
+			{
+				if (id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_ == IntPtr.Zero)
+					id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V");
+				IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (data);
+					__args [1] = new JValue (native_sessionId);
+					__args [2] = new JValue (sessionStatus);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_sessionId);
+				}
+			}
+	}
 		
 		/// <summary>
 		/// Wraps Java SessionActionCallback objects that have no managed subclass, in the same way
@@ -365,6 +429,31 @@ namespace Android.Support.V7.Media
 				__this.OnItemStatusChanged (data, sessionId, sessionStatus, itemId, itemStatus);
 			}
 
+			[Register ("onItemStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V", "GetOnItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_Handler")]
+			public virtual unsafe void OnItemStatusChanged (Bundle data, string sessionId, MediaSessionStatus sessionStatus, string itemId, MediaItemStatus itemStatus)
+			{
+				if (id_onItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_ == IntPtr.Zero)
+					id_onItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_ = JNIEnv.GetMethodID (class_ref, "onItemStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V");
+				IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+				IntPtr native_itemId = JNIEnv.NewString (itemId);
+				try {
+					JValue* __args = stackalloc JValue [5];
+					__args [0] = new JValue (data);
+					__args [1] = new JValue (native_sessionId);
+					__args [2] = new JValue (sessionStatus);
+					__args [3] = new JValue (native_itemId);
+					__args [4] = new JValue (itemStatus);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_sessionId);
+					JNIEnv.DeleteLocalRef (native_itemId);
+				}
+			}
+
 			static Delegate cb_onSessionChanged_Ljava_lang_String_;
 			static IntPtr id_onSessionChanged_Ljava_lang_String_;
 
@@ -384,6 +473,25 @@ namespace Android.Support.V7.Media
 				StatusCallback __this = Java.Lang.Object.GetObject<StatusCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string sessionId = JNIEnv.GetString (native_sessionId, JniHandleOwnership.DoNotTransfer);
 				__this.OnSessionChanged (sessionId);
+			}
+
+			[Register ("onSessionChanged", "(Ljava/lang/String;)V", "GetOnSessionChanged_Ljava_lang_String_Handler")]
+			public virtual unsafe void OnSessionChanged (string sessionId)
+			{
+				if (id_onSessionChanged_Ljava_lang_String_ == IntPtr.Zero)
+					id_onSessionChanged_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSessionChanged", "(Ljava/lang/String;)V");
+				IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_sessionId);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSessionChanged_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionChanged", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_sessionId);
+				}
 			}
 
 			static Delegate cb_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_;
@@ -408,7 +516,27 @@ namespace Android.Support.V7.Media
 				MediaSessionStatus sessionStatus = Java.Lang.Object.GetObject<MediaSessionStatus> (native_sessionStatus, JniHandleOwnership.DoNotTransfer);
 				__this.OnSessionStatusChanged (data, sessionId, sessionStatus);
 			}
-		}
+				[Register ("onSessionStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V", "GetOnSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Handler")]
+			public virtual unsafe void OnSessionStatusChanged (Bundle data, string sessionId, MediaSessionStatus sessionStatus)
+			{
+				if (id_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_ == IntPtr.Zero)
+					id_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_ = JNIEnv.GetMethodID (class_ref, "onSessionStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V");
+				IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (data);
+					__args [1] = new JValue (native_sessionId);
+					__args [2] = new JValue (sessionStatus);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_sessionId);
+				}
+			}
+	}
 		
 		[global::Android.Runtime.Register ("android/support/v7/media/RemotePlaybackClient$StatusCallback", DoNotGenerateAcw=true)]
 		internal class StatusCallbackInvoker : StatusCallback {

@@ -288,6 +288,10 @@ namespace Android.Runtime
 			lock (self) {
 				if (values.Length == 1 && name.Length > 3 && name.StartsWith ("set", StringComparison.Ordinal) && char.IsUpper (name [3]))
 					self.Properties [name.Substring (3)] = values [0];
+				else if (values.Length == 1 && name.Length > 3 && name.StartsWith ("add", StringComparison.Ordinal) && char.IsUpper (name [3]))
+					Add (self, name.Substring (3), values [0]);
+				else if (values.Length == 0 && name == "build" && returns [0] == 'L')
+					result = Build (self, returns.Substring (1, returns.Length - 2));
 				else if (values.Length == 0) {
 					string property = Property (name);
 					if (property != null)
@@ -297,6 +301,29 @@ namespace Android.Runtime
 			if (result == null && kind != "static" && (returns == "L" + self.ClassName + ";" || returns == "L" + member.ClassName + ";"))
 				result = self;
 			return result ?? Default (returns);
+		}
+
+		// addX appends to the list that getXs (getXies for a name ending in y) returns.
+		static void Add (JavaInstance self, string item, object value)
+		{
+			string property = item.EndsWith ("y", StringComparison.Ordinal) ? item.Substring (0, item.Length - 1) + "ies" : item + "s";
+			object list;
+			if (!self.Properties.TryGetValue (property, out list))
+				self.Properties [property] = list = new JavaInstance ("java/util/ArrayList") { Value = new List<object> () };
+			((List<object>) ((JavaInstance) list).Value).Add (value);
+		}
+
+		// A builder's build makes the built object, holding what was set and added on the builder.
+		static JavaInstance Build (JavaInstance builder, string className)
+		{
+			var built = new JavaInstance (className);
+			foreach (var property in builder.Properties) {
+				var list = property.Value as JavaInstance;
+				built.Properties [property.Key] = list != null && list.Value is List<object> items
+					? new JavaInstance (list.ClassName) { Value = new List<object> (items) }
+					: property.Value;
+			}
+			return built;
 		}
 
 		// Java runs the constructor of a newly made object: logged as a call of <init>.
