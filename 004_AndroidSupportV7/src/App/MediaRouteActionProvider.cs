@@ -132,6 +132,21 @@ namespace Android.Support.V7.App {
 				} finally {
 				}
 			}
+			[Register ("setDialogFactory", "(Landroid/support/v7/app/MediaRouteDialogFactory;)V", "GetSetDialogFactory_Landroid_support_v7_app_MediaRouteDialogFactory_Handler")]
+			set {
+				if (id_setDialogFactory_Landroid_support_v7_app_MediaRouteDialogFactory_ == IntPtr.Zero)
+					id_setDialogFactory_Landroid_support_v7_app_MediaRouteDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setDialogFactory", "(Landroid/support/v7/app/MediaRouteDialogFactory;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDialogFactory_Landroid_support_v7_app_MediaRouteDialogFactory_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDialogFactory", "(Landroid/support/v7/app/MediaRouteDialogFactory;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMediaRouteButton;
@@ -239,6 +254,21 @@ namespace Android.Support.V7.App {
 						return GetObject<Android.Support.V7.Media.MediaRouteSelector> (JNIEnv.CallObjectMethod (Handle, id_getRouteSelector), JniHandleOwnership.TransferLocalRef);
 					else
 						return GetObject<Android.Support.V7.Media.MediaRouteSelector> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteSelector", "()Landroid/support/v7/media/MediaRouteSelector;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setRouteSelector", "(Landroid/support/v7/media/MediaRouteSelector;)V", "GetSetRouteSelector_Landroid_support_v7_media_MediaRouteSelector_Handler")]
+			set {
+				if (id_setRouteSelector_Landroid_support_v7_media_MediaRouteSelector_ == IntPtr.Zero)
+					id_setRouteSelector_Landroid_support_v7_media_MediaRouteSelector_ = JNIEnv.GetMethodID (class_ref, "setRouteSelector", "(Landroid/support/v7/media/MediaRouteSelector;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRouteSelector_Landroid_support_v7_media_MediaRouteSelector_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteSelector", "(Landroid/support/v7/media/MediaRouteSelector;)V"), __args);
 				} finally {
 				}
 			}

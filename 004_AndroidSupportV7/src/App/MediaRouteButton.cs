@@ -348,6 +348,22 @@ namespace Android.Support.V7.App {
 			__this.SetRemoteIndicatorDrawable (value);
 		}
 
+		[Register ("setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V", "GetSetRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe void SetRemoteIndicatorDrawable (global::Android.Graphics.Drawables.Drawable value)
+		{
+			if (id_setRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+				id_setRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// The Func returns bool because the Java method returns a boolean, which the runtime hands
 		/// back to the Java caller.

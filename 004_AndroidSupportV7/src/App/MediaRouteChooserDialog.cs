@@ -177,6 +177,22 @@ namespace Android.Support.V7.App
 			return __ret;
 		}
 
+		[Register ("onFilterRoute", "(Landroid/support/v7/media/MediaRouter$RouteInfo;)Z", "GetOnFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+		public virtual unsafe bool OnFilterRoute (global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+		{
+			if (id_onFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+				id_onFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onFilterRoute", "(Landroid/support/v7/media/MediaRouter$RouteInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (route);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoute", "(Landroid/support/v7/media/MediaRouter$RouteInfo;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Supplies the cached callback for the list form of filtering, which returns nothing.
 		/// </summary>
@@ -198,6 +214,24 @@ namespace Android.Support.V7.App
 			__this.OnFilterRoutes (routes);
 		}
 
+		[Register ("onFilterRoutes", "(Ljava/util/List;)V", "GetOnFilterRoutes_Ljava_util_List_Handler")]
+		public virtual unsafe void OnFilterRoutes (global::System.Collections.Generic.IList<global::Android.Support.V7.Media.MediaRouter.RouteInfo> routes)
+		{
+			if (id_onFilterRoutes_Ljava_util_List_ == IntPtr.Zero)
+				id_onFilterRoutes_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onFilterRoutes", "(Ljava/util/List;)V");
+			IntPtr native_routes = global::Android.Runtime.JavaList<global::Android.Support.V7.Media.MediaRouter.RouteInfo>.ToLocalJniHandle (routes);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_routes);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onFilterRoutes_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoutes", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_routes);
+			}
+		}
 		/// <summary>
 		/// Supplies the cached callback for refreshRoutes, built on first request.
 		/// </summary>
@@ -264,6 +298,19 @@ namespace Android.Support.V7.App
 			internal RouteAdapter (IntPtr javaReference, JniHandleOwnership transfer)
 				: base (javaReference, transfer) { }
 
+			[Register ("onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V", "")]
+			public unsafe void OnItemClick (global::Android.Widget.AdapterView parent, global::Android.Views.View view, int position, long id)
+			{
+				if (id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ == IntPtr.Zero)
+					id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ = JNIEnv.GetMethodID (class_ref, "onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V");
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (parent);
+				__args [1] = new JValue (view);
+				__args [2] = new JValue (position);
+				__args [3] = new JValue (id);
+				JNIEnv.CallVoidMethod (Handle, id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ, __args);
+			}
+
 			/// <summary>
 			/// Resolves the nested adapter class by its binary name, with $ separating the outer
 			/// and nested class.
@@ -312,6 +359,17 @@ namespace Android.Support.V7.App
 			/// </summary>
 			internal RouteComparator (IntPtr javaReference, JniHandleOwnership transfer)
 				: base (javaReference, transfer) { }
+
+			[Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "")]
+			public unsafe int Compare (global::Java.Lang.Object lhs, global::Java.Lang.Object rhs)
+			{
+				if (id_compare_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
+					id_compare_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (lhs);
+				__args [1] = new JValue (rhs);
+				return JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, __args);
+			}
 
 			/// <summary>
 			/// Reads the Java static sInstance field on every access, so the result follows the

@@ -26,4 +26,20 @@ namespace Android.App
 	{
 		public PendingIntent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/app/Dialog", DoNotGenerateAcw=true)]
+	public class Dialog : Java.Lang.Object
+	{
+		public Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Dialog (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (this, "(Landroid/content/Context;)V", new JValue (context));
+		}
+
+		public Dialog (Android.Content.Context context, int theme) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (this, "(Landroid/content/Context;I)V", new JValue (context), new JValue (theme));
+		}
+	}
 }

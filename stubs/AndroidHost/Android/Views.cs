@@ -15,6 +15,21 @@ namespace Android.Views
 	{
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public View (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (this, "(Landroid/content/Context;)V", new JValue (context));
+		}
+
+		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (this, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+		}
+
+		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (this, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+		}
+
 		public virtual bool Enabled {
 			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), "isEnabled", "()Z")); }
 			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), "setEnabled", "(Z)V"), new JValue (value)); }

@@ -27,4 +27,22 @@ namespace Android.Widget
 	{
 		public EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/widget/ArrayAdapter", DoNotGenerateAcw=true)]
+	public class ArrayAdapter : BaseAdapter
+	{
+		public ArrayAdapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/AdapterView", DoNotGenerateAcw=true)]
+	public abstract class AdapterView : Android.Views.ViewGroup
+	{
+		protected AdapterView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/widget/AdapterView$OnItemClickListener", DoNotGenerateAcw=true)]
+		public interface IOnItemClickListener : IJavaObject
+		{
+			void OnItemClick (AdapterView parent, Android.Views.View view, int position, long id);
+		}
+	}
 }

@@ -36,6 +36,13 @@ namespace Java.Lang
 			get { return typeof (Object); }
 		}
 
+		// A platform class's constructor: makes the Java object of the peer's class and runs <init>.
+		internal static void Create (Object peer, string signature, params JValue [] args)
+		{
+			peer.SetHandle (JNIEnv.StartCreateInstance (peer.GetType (), signature, args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (peer.Handle, signature, args);
+		}
+
 		// Ties this peer to the Java object: it keeps a reference of its own to it.
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
