@@ -53,6 +53,26 @@ namespace Android.Support.V7.App {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public MediaRouteActionProvider (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue [] __args = new JValue [] {
+				new JValue (context)
+			};
+			if (GetType () != typeof (MediaRouteActionProvider)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		}
 
 		static Delegate cb_getDialogFactory;
 #pragma warning disable 0169
