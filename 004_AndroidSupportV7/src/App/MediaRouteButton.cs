@@ -358,12 +358,13 @@ namespace Android.Support.V7.App {
 				__args [0] = new JValue (value);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setRemoteIndicatorDrawable_Landroid_graphics_drawable_Drawable_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V"), __args);
 			} finally {
 			}
 		}
+
 		/// <summary>
 		/// The Func returns bool because the Java method returns a boolean, which the runtime hands
 		/// back to the Java caller.

@@ -187,12 +187,13 @@ namespace Android.Support.V7.App
 				__args [0] = new JValue (route);
 
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (Handle, id_onFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_, __args);
+					return JNIEnv.CallBooleanMethod (Handle, id_onFilterRoute_Landroid_support_v7_media_MediaRouter_RouteInfo_, __args);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoute", "(Landroid/support/v7/media/MediaRouter$RouteInfo;)Z"), __args);
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoute", "(Landroid/support/v7/media/MediaRouter$RouteInfo;)Z"), __args);
 			} finally {
 			}
 		}
+
 		/// <summary>
 		/// Supplies the cached callback for the list form of filtering, which returns nothing.
 		/// </summary>
@@ -225,13 +226,14 @@ namespace Android.Support.V7.App
 				__args [0] = new JValue (native_routes);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_onFilterRoutes_Ljava_util_List_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_onFilterRoutes_Ljava_util_List_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoutes", "(Ljava/util/List;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFilterRoutes", "(Ljava/util/List;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_routes);
 			}
 		}
+
 		/// <summary>
 		/// Supplies the cached callback for refreshRoutes, built on first request.
 		/// </summary>

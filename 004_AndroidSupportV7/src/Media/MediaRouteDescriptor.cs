@@ -409,7 +409,7 @@ namespace Android.Support.V7.Media
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (filter);
-					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod  (Handle, id_addControlFilter_Landroid_content_IntentFilter_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlFilter_Landroid_content_IntentFilter_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

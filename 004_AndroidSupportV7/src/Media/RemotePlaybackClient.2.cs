@@ -333,9 +333,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_endSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_endSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "endSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "endSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -388,9 +388,9 @@ namespace Android.Support.V7.Media {
 				__args [5] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_enqueue_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueue", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueue", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_mimeType);
 			}
@@ -432,9 +432,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_getSessionStatus_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionStatus", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionStatus", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -479,9 +479,9 @@ namespace Android.Support.V7.Media {
 				__args [2] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_getStatus_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStatus", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStatus", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}
@@ -519,9 +519,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_pause_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pause", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pause", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -569,9 +569,9 @@ namespace Android.Support.V7.Media {
 				__args [5] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_play_Landroid_net_Uri_Ljava_lang_String_Landroid_os_Bundle_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "play", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "play", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_mimeType);
 			}
@@ -651,9 +651,9 @@ namespace Android.Support.V7.Media {
 				__args [2] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_remove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_remove_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}
@@ -692,9 +692,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_resume_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resume", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resume", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -738,9 +738,9 @@ namespace Android.Support.V7.Media {
 				__args [3] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_seek_Ljava_lang_String_JLandroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_ItemActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seek", "(Ljava/lang/String;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seek", "(Ljava/lang/String;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}
@@ -780,9 +780,9 @@ namespace Android.Support.V7.Media {
 				__args [0] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setStatusCallback_Landroid_support_v7_media_RemotePlaybackClient_StatusCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatusCallback", "(Landroid/support/v7/media/RemotePlaybackClient$StatusCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatusCallback", "(Landroid/support/v7/media/RemotePlaybackClient$StatusCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -820,9 +820,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_startSession_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSession", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}
@@ -859,9 +859,9 @@ namespace Android.Support.V7.Media {
 				__args [1] = new JValue (callback);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_stop_Landroid_os_Bundle_Landroid_support_v7_media_RemotePlaybackClient_SessionActionCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "stop", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "stop", "(Landroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$SessionActionCallback;)V"), __args);
 			} finally {
 			}
 		}

@@ -124,9 +124,9 @@ namespace Android.Support.V7.Media
 					__args [2] = new JValue (data);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onError_Ljava_lang_String_ILandroid_os_Bundle_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_String_ILandroid_os_Bundle_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Ljava/lang/String;ILandroid/os/Bundle;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Ljava/lang/String;ILandroid/os/Bundle;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_error);
 				}
@@ -241,9 +241,9 @@ namespace Android.Support.V7.Media
 					__args [4] = new JValue (itemStatus);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_sessionId);
 					JNIEnv.DeleteLocalRef (native_itemId);
@@ -338,9 +338,9 @@ namespace Android.Support.V7.Media
 					__args [2] = new JValue (sessionStatus);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_sessionId);
 				}
@@ -445,9 +445,9 @@ namespace Android.Support.V7.Media
 					__args [4] = new JValue (itemStatus);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onItemStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_Ljava_lang_String_Landroid_support_v7_media_MediaItemStatus_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_sessionId);
 					JNIEnv.DeleteLocalRef (native_itemId);
@@ -486,9 +486,9 @@ namespace Android.Support.V7.Media
 					__args [0] = new JValue (native_sessionId);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onSessionChanged_Ljava_lang_String_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onSessionChanged_Ljava_lang_String_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionChanged", "(Ljava/lang/String;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionChanged", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_sessionId);
 				}
@@ -529,9 +529,9 @@ namespace Android.Support.V7.Media
 					__args [2] = new JValue (sessionStatus);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onSessionStatusChanged_Landroid_os_Bundle_Ljava_lang_String_Landroid_support_v7_media_MediaSessionStatus_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSessionStatusChanged", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_sessionId);
 				}
@@ -586,9 +586,9 @@ namespace Android.Support.V7.Media
 					__args [1] = new JValue (intent);
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_onReceive_Landroid_content_Context_Landroid_content_Intent_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_onReceive_Landroid_content_Context_Landroid_content_Intent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
 				} finally {
 				}
 			}
