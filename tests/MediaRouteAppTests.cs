@@ -70,6 +70,8 @@ namespace Tests
 			public int Attached;
 			public Button (Context context) : base (context) {}
 			public override void OnAttachedToWindow () { Attached++; base.OnAttachedToWindow (); }
+			public Android.Graphics.Drawables.Drawable Indicator;
+			public override void SetRemoteIndicatorDrawable (Android.Graphics.Drawables.Drawable d) { Indicator = d; base.SetRemoteIndicatorDrawable (d); }
 		}
 
 		[Fact]
@@ -79,6 +81,16 @@ namespace Tests
 			JavaVM.Invoke (button.Handle, "onAttachedToWindow", "()V");
 			Assert.Equal (1, button.Attached);
 			Host.Is (Host.Last ("onAttachedToWindow"), "nonvirtual", App + "MediaRouteButton", "()V");
+		}
+
+		[Fact]
+		public void JavaHandsAPlatformDrawableToTheButtonSubclass ()
+		{
+			var button = new Button (Host.Make<Context> ("android/content/Context"));
+			var drawable = JavaVM.NewObject ("android/graphics/drawable/ColorDrawable", "android/graphics/drawable/Drawable");
+			JavaVM.Invoke (button.Handle, "setRemoteIndicatorDrawable", "(Landroid/graphics/drawable/Drawable;)V", drawable);
+			Host.Is (Host.Last ("setRemoteIndicatorDrawable"), "nonvirtual", App + "MediaRouteButton", "(Landroid/graphics/drawable/Drawable;)V", button.Indicator);
+			Assert.Equal (JavaVM.Resolve (drawable), JavaVM.Resolve (button.Indicator.Handle));
 		}
 
 		class Chooser : MediaRouteChooserDialog

@@ -26,7 +26,7 @@ namespace Tests
 				.AddControlCategory (MediaControlIntent.CategoryLiveAudio)
 				.Build ();
 			Host.Is (Host.Last ("addControlCategory"), "virtual", Media + "MediaRouteSelector$Builder", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "android.media.intent.category.LIVE_AUDIO");
-			Assert.Equal (new [] { "android.media.intent.category.REMOTE_PLAYBACK", "android.media.intent.category.LIVE_AUDIO" }, selector.ControlCategories);
+			Assert.Equal (new [] { "android.media.intent.category.REMOTE_PLAYBACK", "android.media.intent.category.LIVE_AUDIO" }, System.Linq.Enumerable.ToArray (selector.ControlCategories));
 			Assert.False (selector.IsEmpty);
 		}
 

@@ -122,7 +122,10 @@ namespace Tests
 			var button = Host.Make<KeyEvent> ("android/view/KeyEvent");
 			Assert.False (Host.Make<MediaSessionStub> (Stub).SendMediaButton (button));
 			Host.Is (Host.Last ("sendMediaButton"), "virtual", Stub, "(Landroid/view/KeyEvent;)Z", button);
-			Host.Make<MediaSessionStub.Proxy> (Stub + "$Proxy").SetVolumeTo (3, 1, "com.app");
+			var proxy = Host.Make<MediaSessionStub.Proxy> (Stub + "$Proxy");
+			JavaVM.Resolve (proxy.Handle).Properties ["QueueTitle"] = JavaVM.Resolve (JNIEnv.NewString ("Night drive"));
+			Assert.Equal ("Night drive", proxy.QueueTitle);
+			proxy.SetVolumeTo (3, 1, "com.app");
 			Host.Is (Host.Last ("setVolumeTo"), "virtual", Stub + "$Proxy", "(IILjava/lang/String;)V", 3, 1, "com.app");
 		}
 	}

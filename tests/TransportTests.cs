@@ -55,6 +55,32 @@ namespace Tests
 				"(Landroid/support/v4/media/TransportController;)V", mediator);
 		}
 
+		class Remote : TransportController
+		{
+			public override int BufferPercentage => 40;
+			public override long CurrentPosition => 120;
+			public override long Duration => 900;
+			public override bool IsPlaying => true;
+			public override int TransportControlFlags => TransportMediator.FlagKeyMediaPlay;
+			public override void PausePlaying () { }
+			public override void RegisterStateListener (TransportStateListener listener) { }
+			public override void SeekTo (long pos) { }
+			public override void StartPlaying () { }
+			public override void StopPlaying () { }
+			public override void UnregisterStateListener (TransportStateListener listener) { }
+		}
+
+		[Fact]
+		public void JavaReadsPropertiesOfAnAppController ()
+		{
+			var remote = new Remote ();
+			Assert.Equal (900L, JavaVM.Invoke (remote.Handle, "getDuration", "()J"));
+			Assert.Equal (120L, JavaVM.Invoke (remote.Handle, "getCurrentPosition", "()J"));
+			Assert.Equal (true, JavaVM.Invoke (remote.Handle, "isPlaying", "()Z"));
+			Assert.Equal (40, JavaVM.Invoke (remote.Handle, "getBufferPercentage", "()I"));
+			Assert.Equal (TransportMediator.FlagKeyMediaPlay, JavaVM.Invoke (remote.Handle, "getTransportControlFlags", "()I"));
+		}
+
 		[Fact]
 		public void InvokersForwardToJavaObjects ()
 		{

@@ -65,4 +65,10 @@ namespace Android.Graphics.Drawables
 
 		public virtual void SetColorFilter (ColorFilter colorFilter) { }
 	}
+
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw=true)]
+	internal class DrawableInvoker : Drawable
+	{
+		public DrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

@@ -48,6 +48,12 @@ namespace Android.OS
 	{
 	}
 
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw=true)]
+	internal class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+	{
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
 	public class Handler : Java.Lang.Object
 	{

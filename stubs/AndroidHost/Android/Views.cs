@@ -75,6 +75,12 @@ namespace Android.Views
 	{
 	}
 
+	[Register ("android/view/SubMenu", DoNotGenerateAcw=true)]
+	internal class ISubMenuInvoker : Java.Lang.Object, ISubMenu
+	{
+		public ISubMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/view/MenuItem", DoNotGenerateAcw=true)]
 	public interface IMenuItem : IJavaObject
 	{
@@ -98,6 +104,12 @@ namespace Android.Views.Animations
 	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw=true)]
 	public interface IInterpolator : IJavaObject
 	{
+	}
+
+	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw=true)]
+	internal class IInterpolatorInvoker : Java.Lang.Object, IInterpolator
+	{
+		public IInterpolatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/view/animation/DecelerateInterpolator", DoNotGenerateAcw=true)]

@@ -47,7 +47,12 @@ namespace Android.Runtime
 		public void Add (T item) => Items.Add (JavaVM.ToJava (item));
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => IndexOf (item) >= 0;
-		public void CopyTo (T [] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T [] array, int arrayIndex)
+		{
+			for (int i = 0; i < Count; i++)
+				array [arrayIndex + i] = this [i];
+		}
+
 		public int IndexOf (T item)
 		{
 			for (int i = 0; i < Count; i++)

@@ -436,9 +436,10 @@ namespace Android.Runtime
 			for (var t = type; t != null; t = t.BaseType)
 				types.Add (t);
 			types.AddRange (type.GetInterfaces ());
+			// A [Register] on a property names one of its accessors, as one on a method names the method.
 			foreach (var t in types)
-				foreach (var method in t.GetMethods (flags)) {
-					var register = method.GetCustomAttribute<RegisterAttribute> (false);
+				foreach (var member in t.GetMethods (flags).Cast<MemberInfo> ().Concat (t.GetProperties (flags))) {
+					var register = member.GetCustomAttribute<RegisterAttribute> (false);
 					if (register != null && register.Name == name && register.Signature == signature && !string.IsNullOrEmpty (register.Connector))
 						return Tuple.Create (t, register);
 				}

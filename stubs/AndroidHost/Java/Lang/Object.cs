@@ -77,7 +77,9 @@ namespace Java.Lang
 		public override string ToString ()
 		{
 			var instance = JavaVM.Resolve (handle);
-			return instance == null ? base.ToString () : instance.ToString ();
+			if (instance == null)
+				return base.ToString ();
+			return instance.Value as string ?? instance.ToString ();
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
