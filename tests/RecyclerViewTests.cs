@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.Runtime;
 using Android.Support.V4.View;
 using Android.Support.V7.Widget;
@@ -54,7 +55,12 @@ namespace Tests
 		[Fact]
 		public void StaggeredGridKeepsSettingsAndScrolls ()
 		{
-			var grid = Host.Make<StaggeredGridLayoutManager> (Widget + "StaggeredGridLayoutManager");
+			var grid = new StaggeredGridLayoutManager (2, StaggeredGridLayoutManager.Vertical);
+			Host.Is (Host.Last ("<init>"), "new", Widget + "StaggeredGridLayoutManager", "(II)V", 2, 1);
+			var cell = new StaggeredGridLayoutManager.LayoutParams (120, 80);
+			Host.Is (Host.Last ("<init>"), "new", Widget + "StaggeredGridLayoutManager$LayoutParams", "(II)V", 120, 80);
+			cell.FullSpan = true;
+			Assert.True (cell.FullSpan);
 			grid.SpanCount = 3;
 			Assert.Equal (3, grid.SpanCount);
 			Host.Is (Host.Last ("setSpanCount"), "virtual", Widget + "StaggeredGridLayoutManager", "(I)V", 3);
@@ -71,7 +77,13 @@ namespace Tests
 			Assert.Equal (0, JavaVM.Invoke (scroller.Handle, "calculateTimeForScrolling", "(I)I", 120));
 			Host.Is (Host.Last ("calculateTimeForScrolling"), "virtual", Widget + "LinearSmoothScroller", "(I)I", 120);
 
-			var action = Host.Make<RecyclerView.SmoothScroller.Action> (Widget + "RecyclerView$SmoothScroller$Action");
+			var linear = JavaVM.NewObject (Widget + "LinearLayoutManager", Widget + "RecyclerView$LayoutManager");
+			JavaVM.Resolve (scroller.Handle).Properties ["LayoutManager"] = JavaVM.Resolve (linear);
+			Assert.Null (scroller.LayoutManager.GenerateDefaultLayoutParams ());
+			Host.Is (Host.Last ("generateDefaultLayoutParams"), "virtual", Widget + "RecyclerView$LayoutManager", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;");
+
+			var action = new RecyclerView.SmoothScroller.Action (10, 20, 300);
+			Host.Is (Host.Last ("<init>"), "new", Widget + "RecyclerView$SmoothScroller$Action", "(III)V", 10, 20, 300);
 			action.Dx = 40;
 			Assert.Equal (40, action.Dx);
 			action.JumpTo (7);
@@ -79,12 +91,21 @@ namespace Tests
 			var state = Host.Make<RecyclerView.State> (Widget + "RecyclerView$State");
 			Assert.Equal (0, state.ItemCount);
 			Host.Is (Host.Last ("getItemCount"), "virtual", Widget + "RecyclerView$State", "()I");
+			state.Put (5, action);
+			Host.Is (Host.Last ("put"), "virtual", Widget + "RecyclerView$State", "(ILjava/lang/Object;)V", 5, action);
+			Assert.False (state.WillRunSimpleAnimations ());
 		}
 
 		class Fade : DefaultItemAnimator
 		{
 			public RecyclerView.ViewHolder Added;
-			public override bool AnimateAdd (RecyclerView.ViewHolder holder) { Added = holder; return true; }
+			public override bool AnimateAdd (RecyclerView.ViewHolder holder)
+			{
+				Added = holder;
+				DispatchAddStarting (holder);
+				DispatchAddFinished (holder);
+				return true;
+			}
 		}
 
 		[Fact]
@@ -94,6 +115,8 @@ namespace Tests
 			var holder = Host.Make<RecyclerView.ViewHolder> (Widget + "RecyclerView$ViewHolder");
 			Assert.Equal (true, JavaVM.Invoke (fade.Handle, "animateAdd", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)Z", holder));
 			Assert.Same (holder, fade.Added);
+			Assert.Equal (new [] { "dispatchAddStarting", "dispatchAddFinished" }, CallLog.Calls.TakeLast (2).Select (c => c.Name));
+			Host.Is (Host.Last ("dispatchAddFinished"), "virtual", Widget + "SimpleItemAnimator", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", holder);
 			fade.RunPendingAnimations ();
 			Host.Is (Host.Last ("runPendingAnimations"), "nonvirtual", Widget + "DefaultItemAnimator", "()V");
 			JavaVM.Invoke (fade.Handle, "onAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", holder);
@@ -109,6 +132,9 @@ namespace Tests
 		{
 			var compat = Host.Make<AccessibilityDelegateCompat> (Widget + "RecyclerViewAccessibilityDelegate");
 			Assert.IsType<RecyclerViewAccessibilityDelegate> (compat);
+			var list = Host.Make<RecyclerView> (Widget + "RecyclerView");
+			new RecyclerViewAccessibilityDelegate (list);
+			Host.Is (Host.Last ("<init>"), "new", Widget + "RecyclerViewAccessibilityDelegate", "(Landroid/support/v7/widget/RecyclerView;)V", list);
 		}
 	}
 }

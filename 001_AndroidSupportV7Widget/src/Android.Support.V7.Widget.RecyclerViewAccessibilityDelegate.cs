@@ -25,6 +25,27 @@ namespace Android.Support.V7.Widget {
 		}
 
 		private static IntPtr id_ctor_Landroid_support_v7_widget_RecyclerView_;
+
+		/// <summary>
+		/// An app makes the delegate for the list whose items it describes to accessibility services.
+		/// </summary>
+		[Register (".ctor", "(Landroid/support/v7/widget/RecyclerView;)V", "")]
+		public RecyclerViewAccessibilityDelegate (global::Android.Support.V7.Widget.RecyclerView recyclerView)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (recyclerView) };
+			if (GetType () != typeof (RecyclerViewAccessibilityDelegate)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/widget/RecyclerView;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/widget/RecyclerView;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_support_v7_widget_RecyclerView_ == IntPtr.Zero)
+				id_ctor_Landroid_support_v7_widget_RecyclerView_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/widget/RecyclerView;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_widget_RecyclerView_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_widget_RecyclerView_, __args);
+		}
 	
 		// This constructor may not actually be mappable...
 		protected RecyclerViewAccessibilityDelegate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)

@@ -73,6 +73,63 @@ namespace Android.Support.V7.Widget
 
 				static IntPtr id_ctor_III;
 				static IntPtr id_ctor_II;
+
+				/// <summary>
+				/// A smooth scroller's step: scroll by dx and dy, optionally over a duration and with an interpolator.
+				/// </summary>
+				[Register (".ctor", "(II)V", "")]
+				public Action (int dx, int dy)
+					: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				{
+					if (Handle != IntPtr.Zero)
+						return;
+					JValue[] __args = new JValue [] { new JValue (dx), new JValue (dy) };
+					if (GetType () != typeof (Action)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+						return;
+					}
+					if (id_ctor_II == IntPtr.Zero)
+						id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
+				}
+
+				[Register (".ctor", "(III)V", "")]
+				public Action (int dx, int dy, int duration)
+					: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				{
+					if (Handle != IntPtr.Zero)
+						return;
+					JValue[] __args = new JValue [] { new JValue (dx), new JValue (dy), new JValue (duration) };
+					if (GetType () != typeof (Action)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "(III)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(III)V", __args);
+						return;
+					}
+					if (id_ctor_III == IntPtr.Zero)
+						id_ctor_III = JNIEnv.GetMethodID (class_ref, "<init>", "(III)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_III, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_III, __args);
+				}
+
+				[Register (".ctor", "(IIILandroid/view/animation/Interpolator;)V", "")]
+				public Action (int dx, int dy, int duration, global::Android.Views.Animations.IInterpolator interpolator)
+					: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				{
+					if (Handle != IntPtr.Zero)
+						return;
+					JValue[] __args = new JValue [] { new JValue (dx), new JValue (dy), new JValue (duration), new JValue (interpolator) };
+					if (GetType () != typeof (Action)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "(IIILandroid/view/animation/Interpolator;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(IIILandroid/view/animation/Interpolator;)V", __args);
+						return;
+					}
+					if (id_ctor_IIILandroid_view_animation_Interpolator_ == IntPtr.Zero)
+						id_ctor_IIILandroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "<init>", "(IIILandroid/view/animation/Interpolator;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_IIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IIILandroid_view_animation_Interpolator_, __args);
+				}
 				/// <summary>
 				/// Delegates for Java-to-managed calls of getDuration and setDuration. Each is
 				/// created on first request and kept in a static field, so later requests hand out
@@ -935,20 +992,142 @@ namespace Android.Support.V7.Widget
 			}
 
 			static Delegate cb_put_ILjava_lang_Object_;
+#pragma warning disable 0169
+			static Delegate GetPut_ILjava_lang_Object_Handler ()
+			{
+				if (cb_put_ILjava_lang_Object_ == null)
+					cb_put_ILjava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_Put_ILjava_lang_Object_);
+				return cb_put_ILjava_lang_Object_;
+			}
+
+			/// <summary>
+			/// Java-to-managed entry for put(int, Object): the peer's Put gets the resource id and
+			/// the wrapped value.
+			/// </summary>
+			static void n_Put_ILjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, int resourceId, IntPtr native_data)
+			{
+				global::Android.Support.V7.Widget.RecyclerView.State __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.State> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer);
+				__this.Put (resourceId, data);
+			}
+#pragma warning restore 0169
 
 			static IntPtr id_put_ILjava_lang_Object_;
+			[Register ("put", "(ILjava/lang/Object;)V", "GetPut_ILjava_lang_Object_Handler")]
+			public virtual unsafe void Put (int resourceId, global::Java.Lang.Object data)
+			{
+				if (id_put_ILjava_lang_Object_ == IntPtr.Zero)
+					id_put_ILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "put", "(ILjava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (resourceId);
+					__args [1] = new JValue (data);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_put_ILjava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(ILjava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_remove_I;
+#pragma warning disable 0169
+			static Delegate GetRemove_IHandler ()
+			{
+				if (cb_remove_I == null)
+					cb_remove_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_Remove_I);
+				return cb_remove_I;
+			}
+
+			static void n_Remove_I (IntPtr jnienv, IntPtr native__this, int resourceId)
+			{
+				global::Android.Support.V7.Widget.RecyclerView.State __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.State> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.Remove (resourceId);
+			}
+#pragma warning restore 0169
 
 			static IntPtr id_remove_I;
+			[Register ("remove", "(I)V", "GetRemove_IHandler")]
+			public virtual unsafe void Remove (int resourceId)
+			{
+				if (id_remove_I == IntPtr.Zero)
+					id_remove_I = JNIEnv.GetMethodID (class_ref, "remove", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (resourceId);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_remove_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(I)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_willRunPredictiveAnimations;
+#pragma warning disable 0169
+			static Delegate GetWillRunPredictiveAnimationsHandler ()
+			{
+				if (cb_willRunPredictiveAnimations == null)
+					cb_willRunPredictiveAnimations = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_WillRunPredictiveAnimations);
+				return cb_willRunPredictiveAnimations;
+			}
+
+			static bool n_WillRunPredictiveAnimations (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Android.Support.V7.Widget.RecyclerView.State __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.State> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.WillRunPredictiveAnimations ();
+			}
+#pragma warning restore 0169
 
 			static IntPtr id_willRunPredictiveAnimations;
+			[Register ("willRunPredictiveAnimations", "()Z", "GetWillRunPredictiveAnimationsHandler")]
+			public virtual unsafe bool WillRunPredictiveAnimations ()
+			{
+				if (id_willRunPredictiveAnimations == IntPtr.Zero)
+					id_willRunPredictiveAnimations = JNIEnv.GetMethodID (class_ref, "willRunPredictiveAnimations", "()Z");
+				try {
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_willRunPredictiveAnimations);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "willRunPredictiveAnimations", "()Z"));
+				} finally {
+				}
+			}
 
 			static Delegate cb_willRunSimpleAnimations;
+#pragma warning disable 0169
+			static Delegate GetWillRunSimpleAnimationsHandler ()
+			{
+				if (cb_willRunSimpleAnimations == null)
+					cb_willRunSimpleAnimations = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_WillRunSimpleAnimations);
+				return cb_willRunSimpleAnimations;
+			}
+
+			static bool n_WillRunSimpleAnimations (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Android.Support.V7.Widget.RecyclerView.State __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.State> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.WillRunSimpleAnimations ();
+			}
+#pragma warning restore 0169
 
 			static IntPtr id_willRunSimpleAnimations;
+			[Register ("willRunSimpleAnimations", "()Z", "GetWillRunSimpleAnimationsHandler")]
+			public virtual unsafe bool WillRunSimpleAnimations ()
+			{
+				if (id_willRunSimpleAnimations == IntPtr.Zero)
+					id_willRunSimpleAnimations = JNIEnv.GetMethodID (class_ref, "willRunSimpleAnimations", "()Z");
+				try {
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_willRunSimpleAnimations);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "willRunSimpleAnimations", "()Z"));
+				} finally {
+				}
+			}
 		}
 	}
 }

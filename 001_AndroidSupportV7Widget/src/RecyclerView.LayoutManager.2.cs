@@ -1115,5 +1115,32 @@ namespace Android.Support.V7.Widget
 			}
 
 		}
+
+		/// <summary>
+		/// Concrete wrapper for Java layout managers that have no managed class of their own, such
+		/// as one that Java made; its abstract member calls Java virtually.
+		/// </summary>
+		[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView$LayoutManager", DoNotGenerateAcw=true)]
+		internal class LayoutManagerInvoker : LayoutManager {
+
+			public LayoutManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			static IntPtr id_generateDefaultLayoutParams;
+
+			protected override Type ThresholdType {
+				get { return typeof (LayoutManagerInvoker); }
+			}
+
+			[Register ("generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;", "GetGenerateDefaultLayoutParamsHandler")]
+			public override unsafe RecyclerView.LayoutParams GenerateDefaultLayoutParams ()
+			{
+				if (id_generateDefaultLayoutParams == IntPtr.Zero)
+					id_generateDefaultLayoutParams = JNIEnv.GetMethodID (class_ref, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;");
+				try {
+					return global::Java.Lang.Object.GetObject<RecyclerView.LayoutParams> (JNIEnv.CallObjectMethod  (Handle, id_generateDefaultLayoutParams), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -834,5 +834,114 @@ namespace Android.Support.V7.Widget {
 			} finally {
 			}
 		}
+		/// <summary>
+		/// Final in Java: a subclass calls these to tell RecyclerView that its own animation of an
+		/// item started or finished, so they always make a plain JNI call.
+		/// </summary>
+		[Register ("dispatchAddStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchAddStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchAddStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchAddStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchAddFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchAddFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchAddFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchMoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchMoveStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchMoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchMoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchMoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchMoveFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchMoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchMoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchRemoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchRemoveStarting (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchRemoveStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchRemoveStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchRemoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V", "")]
+		public unsafe void DispatchRemoveFinished (RecyclerView.ViewHolder item)
+		{
+			if (id_dispatchRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_dispatchRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "dispatchRemoveFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchRemoveFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchChangeStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V", "")]
+		public unsafe void DispatchChangeStarting (RecyclerView.ViewHolder item, bool oldItem)
+		{
+			if (id_dispatchChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z == IntPtr.Zero)
+				id_dispatchChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "dispatchChangeStarting", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (item);
+				__args [1] = new JValue (oldItem);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchChangeStarting_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z, __args);
+			} finally {
+			}
+		}
+
+		[Register ("dispatchChangeFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V", "")]
+		public unsafe void DispatchChangeFinished (RecyclerView.ViewHolder item, bool oldItem)
+		{
+			if (id_dispatchChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z == IntPtr.Zero)
+				id_dispatchChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "dispatchChangeFinished", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (item);
+				__args [1] = new JValue (oldItem);
+				JNIEnv.CallVoidMethod  (Handle, id_dispatchChangeFinished_Landroid_support_v7_widget_RecyclerView_ViewHolder_Z, __args);
+			} finally {
+			}
+		}
 }
 }

@@ -85,6 +85,48 @@ namespace Android.Support.V7.Widget
 		static IntPtr id_ctor_II;
 
 		/// <summary>
+		/// An app makes a grid with its span count and its orientation, Horizontal or Vertical.
+		/// </summary>
+		[Register (".ctor", "(II)V", "")]
+		public StaggeredGridLayoutManager (int spanCount, int orientation)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (spanCount), new JValue (orientation) };
+			if (GetType () != typeof (StaggeredGridLayoutManager)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+				return;
+			}
+			if (id_ctor_II == IntPtr.Zero)
+				id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
+		}
+
+		/// <summary>
+		/// A layout file makes the grid with its attributes; spans and orientation come from them.
+		/// </summary>
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", "")]
+		public StaggeredGridLayoutManager (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (attrs), new JValue (defStyleAttr), new JValue (defStyleRes) };
+			if (GetType () != typeof (StaggeredGridLayoutManager)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II, __args);
+		}
+
+		/// <summary>
 		/// Holds the Java-to-managed delegate for getGapStrategy. The static field keeps it
 		/// reachable once created, so the same delegate is handed out on every request.
 		/// </summary>
@@ -736,6 +778,99 @@ namespace Android.Support.V7.Widget
 			static IntPtr id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_;
 			static IntPtr id_ctor_II;
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+
+			/// <summary>
+			/// Params an app makes for a child: by width and height, from attributes, or copied from other params.
+			/// </summary>
+			[Register (".ctor", "(II)V", "")]
+			public LayoutParams (int width, int height)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (width), new JValue (height) };
+				if (GetType () != typeof (LayoutParams)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+					return;
+				}
+				if (id_ctor_II == IntPtr.Zero)
+					id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
+			}
+
+			[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+			public LayoutParams (global::Android.Content.Context c, global::Android.Util.IAttributeSet attrs)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (c), new JValue (attrs) };
+				if (GetType () != typeof (LayoutParams)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			}
+
+			[Register (".ctor", "(Landroid/view/ViewGroup$MarginLayoutParams;)V", "")]
+			public LayoutParams (global::Android.Views.ViewGroup.MarginLayoutParams source)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (source) };
+				if (GetType () != typeof (LayoutParams)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ == IntPtr.Zero)
+					id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args);
+			}
+
+			[Register (".ctor", "(Landroid/view/ViewGroup$LayoutParams;)V", "")]
+			public LayoutParams (global::Android.Views.ViewGroup.LayoutParams source)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (source) };
+				if (GetType () != typeof (LayoutParams)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$LayoutParams;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$LayoutParams;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+					id_ctor_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$LayoutParams;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args);
+			}
+
+			[Register (".ctor", "(Landroid/support/v7/widget/RecyclerView$LayoutParams;)V", "")]
+			public LayoutParams (global::Android.Support.V7.Widget.RecyclerView.LayoutParams source)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (source) };
+				if (GetType () != typeof (LayoutParams)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/widget/RecyclerView$LayoutParams;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/widget/RecyclerView$LayoutParams;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_support_v7_widget_RecyclerView_LayoutParams_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v7_widget_RecyclerView_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/widget/RecyclerView$LayoutParams;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_widget_RecyclerView_LayoutParams_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_widget_RecyclerView_LayoutParams_, __args);
+			}
 
 			static Delegate cb_isFullSpan;
 			static Delegate GetIsFullSpanHandler ()
