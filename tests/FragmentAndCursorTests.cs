@@ -35,6 +35,8 @@ namespace Tests
 			Assert.Equal (1, changes);
 			manager.BackStackChanged -= handler;
 			Assert.Same (listener, Host.Last ("removeOnBackStackChangedListener").Args [0]);
+			FragmentManager.EnableDebugLogging (true);
+			Host.Is (Host.Last ("enableDebugLogging"), "static", Manager, "(Z)V", true);
 		}
 
 		class Rows : CursorAdapter

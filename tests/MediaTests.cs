@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.Media;
@@ -17,7 +18,7 @@ namespace Tests
 		{
 			public Bundle Hints;
 			public string Loaded;
-			public override BrowserRoot OnGetRoot (string p0, int p1, Bundle p2) { Hints = p2; return null; }
+			public override BrowserRoot OnGetRoot (string p0, int p1, Bundle p2) { Hints = p2; return p0 == "com.app" ? new BrowserRoot ("albums", p2) : null; }
 			public override void OnLoadChildren (string p0, Result p1) { Loaded = p0; p1.SendResult (p1); }
 		}
 
@@ -26,8 +27,10 @@ namespace Tests
 		{
 			var service = new Library ();
 			var hints = Host.Make<Bundle> ("android/os/Bundle");
-			Assert.Null (JavaVM.Invoke (service.Handle, "onGetRoot", "(Ljava/lang/String;ILandroid/os/Bundle;)Landroid/support/v4/media/MediaBrowserServiceCompat$BrowserRoot;", "com.app", 7, hints));
+			var root = JavaVM.Invoke (service.Handle, "onGetRoot", "(Ljava/lang/String;ILandroid/os/Bundle;)Landroid/support/v4/media/MediaBrowserServiceCompat$BrowserRoot;", "com.app", 7, hints);
 			Assert.Same (hints, service.Hints);
+			Host.Is (Host.Last ("<init>"), "new", "android/support/v4/media/MediaBrowserServiceCompat$BrowserRoot", "(Ljava/lang/String;Landroid/os/Bundle;)V", "albums", hints);
+			Assert.IsType<MediaBrowserServiceCompat.BrowserRoot> (root);
 			var result = Host.Make<MediaBrowserServiceCompat.Result> ("android/support/v4/media/MediaBrowserServiceCompat$Result");
 			JavaVM.Invoke (service.Handle, "onLoadChildren", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V", "albums", result);
 			Assert.Equal ("albums", service.Loaded);
@@ -50,7 +53,14 @@ namespace Tests
 		[Fact]
 		public void SessionReachesJavaAndJavaReachesCallbackAndListener ()
 		{
-			var session = Host.Make<MediaSessionCompat> (Session);
+			var session = new MediaSessionCompat (Host.Make<Android.Content.Context> ("android/content/Context"), "player");
+			Assert.Equal ("player", Host.Last ("<init>").Args [1]);
+			var song = Host.Make<MediaDescriptionCompat> ("android/support/v4/media/MediaDescriptionCompat");
+			var queue = new [] { new MediaSessionCompat.QueueItem (song, 1), new MediaSessionCompat.QueueItem (song, 2) };
+			Host.Is (Host.Last ("<init>"), "new", Session + "$QueueItem", "(Landroid/support/v4/media/MediaDescriptionCompat;J)V", song, 2L);
+			session.SetQueue (queue);
+			var sent = Assert.IsType<JavaInstance> (Host.Last ("setQueue").Args [0]);
+			Assert.Equal (queue.Select (item => (object) JavaVM.Resolve (item.Handle)), (List<object>) sent.Value);
 			var player = new Player ();
 			session.SetCallback (player);
 			Host.Is (Host.Last ("setCallback"), "virtual", Session, "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V", player);
@@ -86,6 +96,8 @@ namespace Tests
 			public override void OnQueueTitleChanged (Java.Lang.ICharSequence title) { }
 			public override void OnSessionDestroyed () { }
 			public override void OnVolumeInfoChanged (ParcelableVolumeInfo info) { }
+			public int Code;
+			protected override bool OnTransact (int code, Parcel data, Parcel reply, int flags) { Code = code; return base.OnTransact (code, data, reply, flags); }
 		}
 
 		[Fact]
@@ -97,6 +109,10 @@ namespace Tests
 			JavaVM.Invoke (watcher.Handle, "onEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V", "seek", extras);
 			Assert.Equal ("seek", watcher.Event);
 			Assert.Same (extras, watcher.Extras);
+			var data = Host.Make<Parcel> ("android/os/Parcel");
+			Assert.Equal (false, JavaVM.Invoke (watcher.Handle, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", 3, data, null, 0));
+			Assert.Equal (3, watcher.Code);
+			Host.Is (Host.Last ("onTransact"), "nonvirtual", Callback + "$Stub", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", 3, data, null, 0);
 
 			var stub = Host.Make<MediaControllerCallbackStub> (Callback + "$Stub");
 			var state = Host.Make<PlaybackStateCompat> ("android/support/v4/media/session/PlaybackStateCompat");

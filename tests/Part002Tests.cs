@@ -76,6 +76,9 @@ namespace Tests
 			Assert.Null (DocumentFile.FromSingleUri (context, uri));
 			Host.Is (Host.Last ("fromSingleUri"), "static", "android/support/v4/provider/DocumentFile",
 				"(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;", context, uri);
+			var path = Host.Make<Java.IO.File> ("java/io/File");
+			Assert.Null (DocumentFile.FromFile (path));
+			Host.Is (Host.Last ("fromFile"), "static", "android/support/v4/provider/DocumentFile", "(Ljava/io/File;)Landroid/support/v4/provider/DocumentFile;", path);
 
 			var folder = Host.Make<DocumentFile> ("android/support/v4/provider/DocumentFile");
 			Assert.Same (folder, folder.FindFile ("a.txt"));

@@ -321,6 +321,19 @@ namespace Android.Support.V4.App {
 		public abstract void Dump (string prefix, global::Java.IO.FileDescriptor fd, global::Java.IO.PrintWriter writer, string[] args);
 
 		static IntPtr id_enableDebugLogging_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.app']/class[@name='FragmentManager']/method[@name='enableDebugLogging' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("enableDebugLogging", "(Z)V", "")]
+		public static unsafe void EnableDebugLogging (bool enabled)
+		{
+			if (id_enableDebugLogging_Z == IntPtr.Zero)
+				id_enableDebugLogging_Z = JNIEnv.GetStaticMethodID (class_ref, "enableDebugLogging", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (enabled);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_enableDebugLogging_Z, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cached delegate for Java's executePendingTransactions.

@@ -466,6 +466,32 @@ namespace Android.Support.V4.Media
 			[Register ("EXTRA_SUGGESTED")]
 			public const string ExtraSuggested = (string) "android.service.media.extra.SUGGESTED";
 			static IntPtr id_ctor_Ljava_lang_String_Landroid_os_Bundle_;
+			/// <summary>
+			/// An app's OnGetRoot answers with the root it makes: its id and the extras for it.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.BrowserRoot']/constructor[@name='MediaBrowserServiceCompat.BrowserRoot' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.os.Bundle']]"
+			[Register (".ctor", "(Ljava/lang/String;Landroid/os/Bundle;)V", "")]
+			public BrowserRoot (string rootId, global::Android.OS.Bundle extras)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_rootId = JNIEnv.NewString (rootId);
+				try {
+					JValue [] __args = new JValue [] {
+						new JValue (native_rootId),
+						new JValue (extras)
+					};
+					if (id_ctor_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_rootId);
+				}
+			}
+
 			static IntPtr id_getExtras;
 			/// <summary>
 			/// Each read makes a fresh JNI call and wraps the returned reference; a null bundle

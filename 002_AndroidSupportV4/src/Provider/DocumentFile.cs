@@ -299,6 +299,19 @@ namespace Android.Support.V4.Provider
 		}
 
 		static IntPtr id_fromFile_Ljava_io_File_;
+		[Register ("fromFile", "(Ljava/io/File;)Landroid/support/v4/provider/DocumentFile;", "")]
+		public static unsafe global::Android.Support.V4.Provider.DocumentFile FromFile (global::Java.IO.File file)
+		{
+			if (id_fromFile_Ljava_io_File_ == IntPtr.Zero)
+				id_fromFile_Ljava_io_File_ = JNIEnv.GetStaticMethodID (class_ref, "fromFile", "(Ljava/io/File;)Landroid/support/v4/provider/DocumentFile;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (file);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Provider.DocumentFile> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromFile_Ljava_io_File_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_fromSingleUri_Landroid_content_Context_Landroid_net_Uri_;
 		[Register ("fromSingleUri", "(Landroid/content/Context;Landroid/net/Uri;)Landroid/support/v4/provider/DocumentFile;", "")]
 		public static unsafe global::Android.Support.V4.Provider.DocumentFile FromSingleUri (global::Android.Content.Context context, global::Android.Net.Uri singleUri)

@@ -134,6 +134,8 @@ namespace Android.Runtime
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return CallObject ("nonvirtual", jobject, jmethod, parms); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualObjectMethod (jobject, jclass, jmethod, p); }
 
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { JavaVM.Call ("static", jclass, jmethod, parms); }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) CallStaticVoidMethod (jclass, jmethod, p); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Call<bool> ("static", jclass, jmethod, parms); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticBooleanMethod (jclass, jmethod, p); }
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return CallObject ("static", jclass, jmethod, parms); }

@@ -141,10 +141,20 @@ namespace Android.Support.V4.Media.Session {
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
 
-		/// <summary>
-		/// Declared but never assigned in this class.
-		/// </summary>
 		static IntPtr id_asInterface_Landroid_os_IBinder_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub']/method[@name='asInterface' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
+		[Register ("asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/session/IMediaSession;", "")]
+		public static unsafe global::Android.Support.V4.Media.Session.IMediaSession AsInterface (global::Android.OS.IBinder obj)
+		{
+			if (id_asInterface_Landroid_os_IBinder_ == IntPtr.Zero)
+				id_asInterface_Landroid_os_IBinder_ = JNIEnv.GetStaticMethodID (class_ref, "asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/session/IMediaSession;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (obj);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.IMediaSession> (JNIEnv.CallStaticObjectMethod  (class_ref, id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 		static IntPtr id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
@@ -168,6 +178,27 @@ namespace Android.Support.V4.Media.Session {
 			// The result goes back to Java as-is; false tells Binder the code was not handled.
 			bool __ret = __this.OnTransact (code, data, reply, flags);
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaSession.Stub']/method[@name='onTransact' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='android.os.Parcel'] and parameter[3][@type='android.os.Parcel'] and parameter[4][@type='int']]"
+		[Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
+		protected override unsafe bool OnTransact (int code, global::Android.OS.Parcel data, global::Android.OS.Parcel reply, int flags)
+		{
+			if (id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (code);
+				__args [1] = new JValue (data);
+				__args [2] = new JValue (reply);
+				__args [3] = new JValue (flags);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_adjustVolume_IILjava_lang_String_;

@@ -128,6 +128,19 @@ namespace Android.Support.V4.Media.Session
 		}
 
 		static IntPtr id_asInterface_Landroid_os_IBinder_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaControllerCallback.Stub']/method[@name='asInterface' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
+		[Register ("asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/session/IMediaControllerCallback;", "")]
+		public static unsafe global::Android.Support.V4.Media.Session.IMediaControllerCallback AsInterface (global::Android.OS.IBinder obj)
+		{
+			if (id_asInterface_Landroid_os_IBinder_ == IntPtr.Zero)
+				id_asInterface_Landroid_os_IBinder_ = JNIEnv.GetStaticMethodID (class_ref, "asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/session/IMediaControllerCallback;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (obj);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.IMediaControllerCallback> (JNIEnv.CallStaticObjectMethod  (class_ref, id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 #pragma warning disable 0169
@@ -155,6 +168,26 @@ namespace Android.Support.V4.Media.Session
 #pragma warning restore 0169
 
 		static IntPtr id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='IMediaControllerCallback.Stub']/method[@name='onTransact' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='android.os.Parcel'] and parameter[3][@type='android.os.Parcel'] and parameter[4][@type='int']]"
+		[Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
+		protected override unsafe bool OnTransact (int code, global::Android.OS.Parcel data, global::Android.OS.Parcel reply, int flags)
+		{
+			if (id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (code);
+				__args [1] = new JValue (data);
+				__args [2] = new JValue (reply);
+				__args [3] = new JValue (flags);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onEvent_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169

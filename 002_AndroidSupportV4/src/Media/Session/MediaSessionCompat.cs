@@ -40,12 +40,58 @@ namespace Android.Support.V4.Media.Session
 		protected MediaSessionCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
-		/// Constructor method IDs are declared here, but no constructor in this part of the class
-		/// uses them.
+		/// An app makes its session with a context and a tag for debugging; the longer form also
+		/// names the media button receiver and the intent it is sent.
 		/// </summary>
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_;
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", "")]
+		public MediaSessionCompat (global::Android.Content.Context context, string tag, global::Android.Content.ComponentName mbrComponent, global::Android.App.PendingIntent mbrIntent)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_tag = JNIEnv.NewString (tag);
+			try {
+				JValue [] __args = new JValue [] { new JValue (context), new JValue (native_tag), new JValue (mbrComponent), new JValue (mbrIntent) };
+				if (GetType () != typeof (MediaSessionCompat)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+			}
+		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_;
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
+		public MediaSessionCompat (global::Android.Content.Context context, string tag)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_tag = JNIEnv.NewString (tag);
+			try {
+				JValue [] __args = new JValue [] { new JValue (context), new JValue (native_tag) };
+				if (GetType () != typeof (MediaSessionCompat)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+			}
+		}
 
 		/// <summary>
 		/// Each cb_ field caches the marshalling delegate so JNINativeWrapper.CreateDelegate runs
@@ -327,6 +373,22 @@ namespace Android.Support.V4.Media.Session
 		}
 
 		static IntPtr id_obtain_Landroid_content_Context_Ljava_lang_Object_;
+		/// <summary>
+		/// Wraps a framework media session that the app already has in a compat session.
+		/// </summary>
+		[Register ("obtain", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat;", "")]
+		public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat Obtain (global::Android.Content.Context context, global::Java.Lang.Object mediaSession)
+		{
+			if (id_obtain_Landroid_content_Context_Ljava_lang_Object_ == IntPtr.Zero)
+				id_obtain_Landroid_content_Context_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "obtain", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (mediaSession);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_obtain_Landroid_content_Context_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_release;
 #pragma warning disable 0169

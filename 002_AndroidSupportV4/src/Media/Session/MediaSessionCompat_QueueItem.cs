@@ -54,6 +54,22 @@ namespace Android.Support.V4.Media.Session
 			}
 
 			static IntPtr id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J;
+			/// <summary>
+			/// An app makes the items of the queue that it hands to its session: a description
+			/// and the item's id in the queue.
+			/// </summary>
+			[Register (".ctor", "(Landroid/support/v4/media/MediaDescriptionCompat;J)V", "")]
+			public QueueItem (global::Android.Support.V4.Media.MediaDescriptionCompat description, long id)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue [] __args = new JValue [] { new JValue (description), new JValue (id) };
+				if (id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J == IntPtr.Zero)
+					id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v4/media/MediaDescriptionCompat;J)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J, __args);
+			}
 
 			static IntPtr id_getDescription;
 			public global::Android.Support.V4.Media.MediaDescriptionCompat Description {
@@ -108,6 +124,19 @@ namespace Android.Support.V4.Media.Session
 			}
 
 			static IntPtr id_obtain_Ljava_lang_Object_;
+			[global::Android.Runtime.Register ("obtain", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$QueueItem;", "")]
+			public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem Obtain (global::Java.Lang.Object queueItem)
+			{
+				if (id_obtain_Ljava_lang_Object_ == IntPtr.Zero)
+					id_obtain_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "obtain", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$QueueItem;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (queueItem);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> (JNIEnv.CallStaticObjectMethod  (class_ref, id_obtain_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
 		}
 
@@ -367,6 +396,18 @@ namespace Android.Support.V4.Media.Session
 			}
 
 			static IntPtr id_fromToken_Ljava_lang_Object_;
+			[global::Android.Runtime.Register ("fromToken", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$Token;", "")]
+			public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat.Token FromToken (global::Java.Lang.Object token)
+			{
+				if (id_fromToken_Ljava_lang_Object_ == IntPtr.Zero)
+					id_fromToken_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "fromToken", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$Token;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (token);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.Token> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromToken_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static IntPtr id_getToken;
 			[global::Android.Runtime.Register ("getToken", "()Ljava/lang/Object;", "")]

@@ -4,6 +4,12 @@ using Android.Runtime;
 
 namespace Java.IO
 {
+	[Register ("java/io/File", DoNotGenerateAcw=true)]
+	public class File : Java.Lang.Object
+	{
+		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw=true)]
 	public sealed class FileDescriptor : Java.Lang.Object
 	{
