@@ -25,13 +25,21 @@ namespace Tests
 			var transition = new ActionBarTransition ();
 			Host.Is (Host.Last ("<init>"), "new", "android/support/v7/transition/ActionBarTransition", "()V");
 			Assert.NotEqual (IntPtr.Zero, transition.Handle);
+			var bar = Host.Make<ViewGroup> ("android/view/ViewGroup");
+			ActionBarTransition.BeginDelayedTransition (bar);
+			Host.Is (Host.Last ("beginDelayedTransition"), "static", "android/support/v7/transition/ActionBarTransition", "(Landroid/view/ViewGroup;)V", bar);
 		}
 
 		[Fact]
 		public void MenuInflaterStateAndClickListenerReachJava ()
 		{
 			const string State = "android/support/v7/view/SupportMenuInflater$MenuState";
-			var state = Host.Make<SupportMenuInflater.MenuState> (State);
+			var inflater = new SupportMenuInflater (Host.Make<Context> ("android/content/Context"));
+			var menu = Host.Make<IMenu> ("android/view/Menu");
+			inflater.Inflate (0x7f0d0001, menu);
+			Host.Is (Host.Last ("inflate"), "virtual", "android/view/MenuInflater", "(ILandroid/view/Menu;)V", 0x7f0d0001, menu);
+			var state = new SupportMenuInflater.MenuState (inflater, menu);
+			Host.Is (Host.Last ("<init>"), "new", State, "(Landroid/support/v7/view/SupportMenuInflater;Landroid/view/Menu;)V", inflater, menu);
 			var attrs = Host.Make<IAttributeSet> ("android/util/AttributeSet");
 			state.ReadItem (attrs);
 			Host.Is (Host.Last ("readItem"), "virtual", State, "(Landroid/util/AttributeSet;)V", attrs);
@@ -72,7 +80,9 @@ namespace Tests
 		public void ListMenuItemViewSetsTitleShortcutAndEnabled ()
 		{
 			const string Item = "android/support/v7/view/menu/ListMenuItemView";
-			var row = Host.Make<ListMenuItemView> (Item);
+			var attrs = Host.Make<IAttributeSet> ("android/util/AttributeSet");
+			var row = new ListMenuItemView (Host.Make<Context> ("android/content/Context"), attrs);
+			Assert.Same (attrs, Host.Last ("<init>").Args [1]);
 			row.SetTitle ("Copy");
 			Assert.Equal ("(Ljava/lang/CharSequence;)V", Host.Last ("setTitle").Signature);
 			row.SetShortcut (true, 'c');
@@ -105,10 +115,43 @@ namespace Tests
 			Assert.Null (JavaVM.Invoke (loader.Handle, "createFromXmlInner", Inflate, context, "<vector width=\"24\"/>", attrs, theme));
 			Assert.Equal ("vector", loader.Element);
 
+			var manager = Host.Make<AppCompatDrawableManager> ("android/support/v7/widget/AppCompatDrawableManager");
+			Assert.Null (manager.GetDrawable (context, 0x7f020001));
+			Host.Is (Host.Last ("getDrawable"), "virtual", "android/support/v7/widget/AppCompatDrawableManager", "(Landroid/content/Context;I)Landroid/graphics/drawable/Drawable;", context, 0x7f020001);
+			Assert.Null (manager.GetTintList (context, 0x7f020001));
+			Host.Is (Host.Last ("getTintList"), "virtual", "android/support/v7/widget/AppCompatDrawableManager", "(Landroid/content/Context;I)Landroid/content/res/ColorStateList;", context, 0x7f020001);
+
 			const string Avdc = "android/support/v7/widget/AppCompatDrawableManager$AvdcInflateDelegate";
 			var avdc = Host.Make<AppCompatDrawableManager.AvdcInflateDelegate> (Avdc);
 			avdc.CreateFromXmlInner (context, XmlReader.Create (new System.IO.StringReader ("<animated-vector/>")), attrs, theme);
 			Host.Is (Host.Last ("createFromXmlInner"), "virtual", Avdc, Inflate, context, "<animated-vector />", attrs, theme);
+		}
+
+		class Field : AppCompatEditText
+		{
+			public ColorStateList Tint;
+			public Field (Context context) : base (context) {}
+			public override ColorStateList SupportBackgroundTintList {
+				get { return Tint ?? base.SupportBackgroundTintList; }
+				set { Tint = value; base.SupportBackgroundTintList = value; }
+			}
+		}
+
+		[Fact]
+		public void EditTextSubclassTintReachesJavaAndJavaReadsTheOverride ()
+		{
+			const string Edit = "android/support/v7/widget/AppCompatEditText";
+			var context = Host.Make<Context> ("android/content/Context");
+			var field = new Field (context);
+			Host.Is (Host.Last ("<init>"), "new", "acw/Tests/AppCompatTests_Field", "(Landroid/content/Context;)V", context);
+			var tint = Host.Make<ColorStateList> ("android/content/res/ColorStateList");
+			field.SupportBackgroundTintList = tint;
+			Host.Is (Host.Last ("setSupportBackgroundTintList"), "nonvirtual", Edit, "(Landroid/content/res/ColorStateList;)V", tint);
+			var mode = Host.Make<Android.Graphics.PorterDuff.Mode> ("android/graphics/PorterDuff$Mode");
+			field.SupportBackgroundTintMode = mode;
+			Assert.Same (mode, field.SupportBackgroundTintMode);
+			Host.Is (Host.Last ("getSupportBackgroundTintMode"), "nonvirtual", Edit, "()Landroid/graphics/PorterDuff$Mode;");
+			Assert.Same (tint, JavaVM.Invoke (field.Handle, "getSupportBackgroundTintList", "()Landroid/content/res/ColorStateList;"));
 		}
 	}
 }

@@ -47,6 +47,19 @@ namespace Android.Support.V7.Transition
 
 		static IntPtr id_beginDelayedTransition_Landroid_view_ViewGroup_;
 
+		[Register ("beginDelayedTransition", "(Landroid/view/ViewGroup;)V", "")]
+		public static unsafe void BeginDelayedTransition (ViewGroup sceneRoot)
+		{
+			if (id_beginDelayedTransition_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_beginDelayedTransition_Landroid_view_ViewGroup_ = JNIEnv.GetStaticMethodID (class_ref, "beginDelayedTransition", "(Landroid/view/ViewGroup;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (sceneRoot);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_beginDelayedTransition_Landroid_view_ViewGroup_, __args);
+			} finally {
+			}
+		}
+
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("android/support/v7/transition/ActionBarTransition", ref java_class_handle);

@@ -53,6 +53,26 @@ namespace Android.Support.V7.View {
 			get { return typeof (SupportMenuInflater); }
 		}
 		static IntPtr id_ctor_Landroid_content_Context_;
+		/// <summary>
+		/// An app makes the inflater for its context, then inflates a menu resource with Inflate.
+		/// </summary>
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public SupportMenuInflater (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context) };
+			if (GetType () != typeof (SupportMenuInflater)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		}
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v7.view']/class[@name='SupportMenuInflater.InflatedOnMenuItemClickListener']"
@@ -79,6 +99,31 @@ namespace Android.Support.V7.View {
 				get { return typeof (InflatedOnMenuItemClickListener); }
 			}
 			static IntPtr id_ctor_Ljava_lang_Object_Ljava_lang_String_;
+			/// <summary>
+			/// A click listener that calls the named method of the target object.
+			/// </summary>
+			[Register (".ctor", "(Ljava/lang/Object;Ljava/lang/String;)V", "")]
+			public InflatedOnMenuItemClickListener (global::Java.Lang.Object realOwner, string methodName)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				IntPtr native_methodName = JNIEnv.NewString (methodName);
+				try {
+					JValue[] __args = new JValue [] { new JValue (realOwner), new JValue (native_methodName) };
+					if (GetType () != typeof (InflatedOnMenuItemClickListener)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/Object;Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Object;Ljava/lang/String;)V", __args);
+						return;
+					}
+					if (id_ctor_Ljava_lang_Object_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_Object_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/Object;Ljava/lang/String;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_Object_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_Object_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_methodName);
+				}
+			}
 
 			/// <summary>
 			/// Caching the delegate in a static field keeps it reachable while Java may still call
@@ -151,6 +196,26 @@ namespace Android.Support.V7.View {
 				get { return typeof (MenuState); }
 			}
 			static IntPtr id_ctor_Landroid_support_v7_view_SupportMenuInflater_Landroid_view_Menu_;
+			/// <summary>
+			/// The state of one inflation: the inflater that owns it and the menu that it fills.
+			/// </summary>
+			[Register (".ctor", "(Landroid/support/v7/view/SupportMenuInflater;Landroid/view/Menu;)V", "")]
+			public MenuState (global::Android.Support.V7.View.SupportMenuInflater __self, global::Android.Views.IMenu menu)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (__self), new JValue (menu) };
+				if (GetType () != typeof (MenuState)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/view/SupportMenuInflater;Landroid/view/Menu;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/view/SupportMenuInflater;Landroid/view/Menu;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_support_v7_view_SupportMenuInflater_Landroid_view_Menu_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v7_view_SupportMenuInflater_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/view/SupportMenuInflater;Landroid/view/Menu;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_view_SupportMenuInflater_Landroid_view_Menu_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_view_SupportMenuInflater_Landroid_view_Menu_, __args);
+			}
 
 			/// <summary>
 			/// cb_hasAddedItem caches the callback delegate, and id_hasAddedItem caches the Java

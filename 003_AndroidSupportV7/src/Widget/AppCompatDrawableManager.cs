@@ -116,9 +116,68 @@ namespace Android.Support.V7.Widget
 		}
 
 		static IntPtr id_getDrawable_Landroid_content_Context_I;
+		/// <summary>
+		/// AppCompatDrawableManager is sealed, so these calls go to Java virtually.
+		/// </summary>
+		[global::Android.Runtime.RegisterAttribute ("getDrawable", "(Landroid/content/Context;I)Landroid/graphics/drawable/Drawable;", "")]
+		public unsafe global::Android.Graphics.Drawables.Drawable GetDrawable (global::Android.Content.Context context, int resId)
+		{
+			if (id_getDrawable_Landroid_content_Context_I == IntPtr.Zero)
+				id_getDrawable_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "getDrawable", "(Landroid/content/Context;I)Landroid/graphics/drawable/Drawable;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (resId);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_getDrawable_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getDrawable_Landroid_content_Context_IZ;
+		[global::Android.Runtime.RegisterAttribute ("getDrawable", "(Landroid/content/Context;IZ)Landroid/graphics/drawable/Drawable;", "")]
+		public unsafe global::Android.Graphics.Drawables.Drawable GetDrawable (global::Android.Content.Context context, int resId, bool failIfNotKnown)
+		{
+			if (id_getDrawable_Landroid_content_Context_IZ == IntPtr.Zero)
+				id_getDrawable_Landroid_content_Context_IZ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(Landroid/content/Context;IZ)Landroid/graphics/drawable/Drawable;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (resId);
+				__args [2] = new JValue (failIfNotKnown);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_getDrawable_Landroid_content_Context_IZ, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getPorterDuffColorFilter_ILandroid_graphics_PorterDuff_Mode_;
+		[global::Android.Runtime.RegisterAttribute ("getPorterDuffColorFilter", "(ILandroid/graphics/PorterDuff$Mode;)Landroid/graphics/PorterDuffColorFilter;", "")]
+		public static unsafe global::Android.Graphics.PorterDuffColorFilter GetPorterDuffColorFilter (int color, global::Android.Graphics.PorterDuff.Mode mode)
+		{
+			if (id_getPorterDuffColorFilter_ILandroid_graphics_PorterDuff_Mode_ == IntPtr.Zero)
+				id_getPorterDuffColorFilter_ILandroid_graphics_PorterDuff_Mode_ = JNIEnv.GetStaticMethodID (class_ref, "getPorterDuffColorFilter", "(ILandroid/graphics/PorterDuff$Mode;)Landroid/graphics/PorterDuffColorFilter;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (color);
+				__args [1] = new JValue (mode);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.PorterDuffColorFilter> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPorterDuffColorFilter_ILandroid_graphics_PorterDuff_Mode_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getTintList_Landroid_content_Context_I;
+		[global::Android.Runtime.RegisterAttribute ("getTintList", "(Landroid/content/Context;I)Landroid/content/res/ColorStateList;", "")]
+		public unsafe global::Android.Content.Res.ColorStateList GetTintList (global::Android.Content.Context context, int resId)
+		{
+			if (id_getTintList_Landroid_content_Context_I == IntPtr.Zero)
+				id_getTintList_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "getTintList", "(Landroid/content/Context;I)Landroid/content/res/ColorStateList;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (resId);
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Res.ColorStateList> (JNIEnv.CallObjectMethod  (Handle, id_getTintList_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		[global::Android.Runtime.RegisterAttribute ("android/support/v7/widget/AppCompatDrawableManager$AvdcInflateDelegate", DoNotGenerateAcw=true)]
 		public partial class AvdcInflateDelegate : global::Java.Lang.Object, global::Android.Support.V7.Widget.AppCompatDrawableManager.IInflateDelegate {
@@ -216,8 +275,8 @@ namespace Android.Support.V7.Widget
 	}
 
 		/// <summary>
-		/// Wraps the Java colour-filter LRU cache subclass; the shown surface is limited to
-		/// wrapping an existing Java instance through the protected constructor.
+		/// Wraps the Java colour-filter LRU cache subclass: an existing Java instance, or a new
+		/// one of a given size.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("android/support/v7/widget/AppCompatDrawableManager$ColorFilterLruCache", DoNotGenerateAcw=true)]
 		public class ColorFilterLruCache : global::Android.Support.V4.Util.LruCache {
@@ -246,6 +305,27 @@ namespace Android.Support.V7.Widget
 			protected ColorFilterLruCache (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_I;
+
+			/// <summary>
+			/// A cache of colour filters holding at most maxSize of them.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute (".ctor", "(I)V", "")]
+			public ColorFilterLruCache (int maxSize)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue[] __args = new JValue [] { new JValue (maxSize) };
+				if (GetType () != typeof (ColorFilterLruCache)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(I)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+					return;
+				}
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("android/support/v7/widget/AppCompatDrawableManager$InflateDelegate", DoNotGenerateAcw=true)]
@@ -516,6 +596,63 @@ namespace Android.Support.V7.Widget
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I;
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
+
+		/// <summary>
+		/// An app makes the edit text in code with a context; a layout also hands its attributes and default style.
+		/// </summary>
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;)V", "")]
+		public AppCompatEditText (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context) };
+			if (GetType () != typeof (AppCompatEditText)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		}
+
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public AppCompatEditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (attrs) };
+			if (GetType () != typeof (AppCompatEditText)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+		}
+
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public AppCompatEditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (attrs), new JValue (defStyleAttr) };
+			if (GetType () != typeof (AppCompatEditText)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
+		}
 
 		/// <summary>
 		/// Virtual so a managed subclass can override it; Java calls to the getter or setter reach

@@ -33,6 +33,12 @@ namespace Android.Graphics
 		public PointF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Register ("android/graphics/PorterDuffColorFilter", DoNotGenerateAcw=true)]
+	public class PorterDuffColorFilter : ColorFilter
+	{
+		public PorterDuffColorFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/graphics/PorterDuff", DoNotGenerateAcw=true)]
 	public class PorterDuff : Java.Lang.Object
 	{

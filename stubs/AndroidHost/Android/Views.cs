@@ -63,11 +63,22 @@ namespace Android.Views
 	public class MenuInflater : Java.Lang.Object
 	{
 		public MenuInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual void Inflate (int menuRes, IMenu menu)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/MenuInflater"), "inflate", "(ILandroid/view/Menu;)V"), new JValue (menuRes), new JValue (menu));
+		}
 	}
 
 	[Register ("android/view/Menu", DoNotGenerateAcw=true)]
 	public interface IMenu : IJavaObject
 	{
+	}
+
+	[Register ("android/view/Menu", DoNotGenerateAcw=true)]
+	internal class IMenuInvoker : Java.Lang.Object, IMenu
+	{
+		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/view/SubMenu", DoNotGenerateAcw=true)]

@@ -52,6 +52,45 @@ namespace Android.Support.V7.View.Menu {
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I;
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 
+		/// <summary>
+		/// A menu row made as a layout makes it: with its attributes and, optionally, a default style.
+		/// </summary>
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public ListMenuItemView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (attrs) };
+			if (GetType () != typeof (ListMenuItemView)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+		}
+
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public ListMenuItemView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue[] __args = new JValue [] { new JValue (context), new JValue (attrs), new JValue (defStyleAttr) };
+			if (GetType () != typeof (ListMenuItemView)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
+		}
+
 		static Delegate cb_prefersCondensedTitle;
 		static IntPtr id_prefersCondensedTitle;
 		/// <summary>
