@@ -23,24 +23,36 @@ namespace Tests
 		{
 			var selector = new MediaRouteSelector.Builder ()
 				.AddControlCategory (MediaControlIntent.CategoryRemotePlayback)
-				.AddControlCategory (MediaControlIntent.CategoryLiveAudio)
+				.AddControlCategories (new [] { MediaControlIntent.CategoryLiveAudio })
 				.Build ();
-			Host.Is (Host.Last ("addControlCategory"), "virtual", Media + "MediaRouteSelector$Builder", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "android.media.intent.category.LIVE_AUDIO");
+			Host.Is (Host.Last ("addControlCategory"), "virtual", Media + "MediaRouteSelector$Builder", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "android.media.intent.category.REMOTE_PLAYBACK");
 			Assert.Equal (new [] { "android.media.intent.category.REMOTE_PLAYBACK", "android.media.intent.category.LIVE_AUDIO" }, System.Linq.Enumerable.ToArray (selector.ControlCategories));
 			Assert.False (selector.IsEmpty);
+			selector.HasControlCategory (MediaControlIntent.CategoryLiveAudio);
+			Host.Is (Host.Last ("hasControlCategory"), "virtual", Media + "MediaRouteSelector", "(Ljava/lang/String;)Z", "android.media.intent.category.LIVE_AUDIO");
+			var request = new MediaRouteDiscoveryRequest (selector, true);
+			Host.Is (Host.Last ("<init>"), "new", Media + "MediaRouteDiscoveryRequest", "(Landroid/support/v7/media/MediaRouteSelector;Z)V", selector, true);
 		}
 
 		[Fact]
 		public void RouteAndProviderDescriptorsKeepWhatWasAdded ()
 		{
 			var filter = Host.Make<IntentFilter> ("android/content/IntentFilter");
-			var route = new MediaRouteDescriptor.Builder ("tv-1", "Living room").AddControlFilter (filter).Build ();
+			var route = new MediaRouteDescriptor.Builder ("tv-1", "Living room").AddControlFilters (new [] { filter })
+				.SetDescription ("Sofa TV").SetVolumeMax (20).SetPlaybackType (1).Build ();
 			Host.Is (Host.Last ("<init>"), "new", Media + "MediaRouteDescriptor$Builder", "(Ljava/lang/String;Ljava/lang/String;)V", "tv-1", "Living room");
+			Host.Is (Host.Last ("setVolumeMax"), "virtual", Media + "MediaRouteDescriptor$Builder", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", 20);
 			Assert.Same (filter, Assert.Single (route.ControlFilters));
+			Assert.Equal ("Sofa TV", route.Description);
+			Assert.Equal (20, route.VolumeMax);
+			Assert.Equal (1, route.PlaybackType);
 
 			var provider = new MediaRouteProviderDescriptor.Builder ().AddRoute (route).Build ();
 			Host.Is (Host.Last ("addRoute"), "virtual", Media + "MediaRouteProviderDescriptor$Builder", "(Landroid/support/v7/media/MediaRouteDescriptor;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;", route);
 			Assert.Same (route, Assert.Single (provider.Routes));
+			var kitchen = new MediaRouteDescriptor.Builder ("radio-2", "Kitchen").Build ();
+			var both = new MediaRouteProviderDescriptor.Builder ().AddRoutes (new [] { route, kitchen }).Build ();
+			Assert.Equal (new [] { route, kitchen }, both.Routes);
 		}
 
 		class Controller : MediaRouteProvider.RouteController
@@ -120,10 +132,12 @@ namespace Tests
 			client.Play (uri, "video/mp4", null, 1500L, null, results);
 			Host.Is (Host.Last ("play"), "virtual", Media + "RemotePlaybackClient", "(Landroid/net/Uri;Ljava/lang/String;Landroid/os/Bundle;JLandroid/os/Bundle;Landroid/support/v7/media/RemotePlaybackClient$ItemActionCallback;)V", uri, "video/mp4", null, 1500L, null, results);
 
-			var status = MakeWith<MediaItemStatus> (Media + "MediaItemStatus", "PlaybackState", MediaItemStatus.PlaybackStatePlaying);
+			var status = new MediaItemStatus.Builder (MediaItemStatus.PlaybackStatePending).SetPlaybackState (MediaItemStatus.PlaybackStatePlaying).SetContentPosition (1500L).Build ();
+			Host.Is (Host.Last ("<init>"), "new", Media + "MediaItemStatus$Builder", "(I)V", MediaItemStatus.PlaybackStatePending);
 			JavaVM.Invoke (results.Handle, "onResult", "(Landroid/os/Bundle;Ljava/lang/String;Landroid/support/v7/media/MediaSessionStatus;Ljava/lang/String;Landroid/support/v7/media/MediaItemStatus;)V", null, "s1", null, "item-7", status);
 			Assert.Equal ("item-7", results.ItemId);
 			Assert.Equal (MediaItemStatus.PlaybackStatePlaying, results.Status.PlaybackState);
+			Assert.Equal (1500L, results.Status.ContentPosition);
 			Assert.Equal ("android.media.metadata.TITLE", MediaItemMetadata.KeyTitle);
 
 			var changes = new Changes ();

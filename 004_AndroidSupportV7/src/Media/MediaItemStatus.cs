@@ -146,6 +146,19 @@ namespace Android.Support.V7.Media
 			}
 		}
 
+		[Register ("fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus;", "")]
+		public static unsafe MediaItemStatus FromBundle (Android.OS.Bundle bundle)
+		{
+			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bundle);
+				return global::Java.Lang.Object.GetObject<MediaItemStatus> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromBundle_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		[Register ("asBundle", "()Landroid/os/Bundle;", "")]
 		public Android.OS.Bundle AsBundle ()
 		{
@@ -187,6 +200,97 @@ namespace Android.Support.V7.Media
 
 			protected override Type ThresholdType {
 				get { return typeof (MediaItemStatus.Builder); }
+			}
+
+			[Register (".ctor", "(I)V", "")]
+			public Builder (int playbackState) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				JValue [] __args = new JValue [] { new JValue (playbackState) };
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			}
+
+			[Register (".ctor", "(Landroid/support/v7/media/MediaItemStatus;)V", "")]
+			public Builder (MediaItemStatus status) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				JValue [] __args = new JValue [] { new JValue (status) };
+				if (id_ctor_Landroid_support_v7_media_MediaItemStatus_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v7_media_MediaItemStatus_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/media/MediaItemStatus;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaItemStatus_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaItemStatus_, __args);
+			}
+
+			[Register ("setContentDuration", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;", "")]
+			public unsafe MediaItemStatus.Builder SetContentDuration (long contentDuration)
+			{
+				if (id_setContentDuration_J == IntPtr.Zero)
+					id_setContentDuration_J = JNIEnv.GetMethodID (class_ref, "setContentDuration", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (contentDuration);
+					return global::Java.Lang.Object.GetObject<MediaItemStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setContentDuration_J, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setContentPosition", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;", "")]
+			public unsafe MediaItemStatus.Builder SetContentPosition (long contentPosition)
+			{
+				if (id_setContentPosition_J == IntPtr.Zero)
+					id_setContentPosition_J = JNIEnv.GetMethodID (class_ref, "setContentPosition", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (contentPosition);
+					return global::Java.Lang.Object.GetObject<MediaItemStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setContentPosition_J, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus$Builder;", "")]
+			public unsafe MediaItemStatus.Builder SetExtras (Android.OS.Bundle extras)
+			{
+				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (extras);
+					return global::Java.Lang.Object.GetObject<MediaItemStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setPlaybackState", "(I)Landroid/support/v7/media/MediaItemStatus$Builder;", "")]
+			public unsafe MediaItemStatus.Builder SetPlaybackState (int playbackState)
+			{
+				if (id_setPlaybackState_I == IntPtr.Zero)
+					id_setPlaybackState_I = JNIEnv.GetMethodID (class_ref, "setPlaybackState", "(I)Landroid/support/v7/media/MediaItemStatus$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (playbackState);
+					return global::Java.Lang.Object.GetObject<MediaItemStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPlaybackState_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setTimestamp", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;", "")]
+			public unsafe MediaItemStatus.Builder SetTimestamp (long elapsedRealtimeTimestamp)
+			{
+				if (id_setTimestamp_J == IntPtr.Zero)
+					id_setTimestamp_J = JNIEnv.GetMethodID (class_ref, "setTimestamp", "(J)Landroid/support/v7/media/MediaItemStatus$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (elapsedRealtimeTimestamp);
+					return global::Java.Lang.Object.GetObject<MediaItemStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setTimestamp_J, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			[Register ("build", "()Landroid/support/v7/media/MediaItemStatus;", "")]

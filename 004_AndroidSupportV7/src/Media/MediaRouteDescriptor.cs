@@ -304,6 +304,19 @@ namespace Android.Support.V7.Media
 			}
 		}
 
+		[Register ("fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor;", "")]
+		public static unsafe MediaRouteDescriptor FromBundle (Android.OS.Bundle bundle)
+		{
+			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bundle);
+				return global::Java.Lang.Object.GetObject<MediaRouteDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromBundle_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		[Register ("asBundle", "()Landroid/os/Bundle;", "")]
 		public Android.OS.Bundle AsBundle ()
 		{
@@ -410,6 +423,291 @@ namespace Android.Support.V7.Media
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (filter);
 					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlFilter_Landroid_content_IntentFilter_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register (".ctor", "(Landroid/support/v7/media/MediaRouteDescriptor;)V", "")]
+			public Builder (MediaRouteDescriptor descriptor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				JValue [] __args = new JValue [] { new JValue (descriptor) };
+				if (id_ctor_Landroid_support_v7_media_MediaRouteDescriptor_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v7_media_MediaRouteDescriptor_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/media/MediaRouteDescriptor;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaRouteDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteDescriptor_, __args);
+			}
+
+			[Register ("addControlFilters", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder AddControlFilters (ICollection<Android.Content.IntentFilter> filters)
+			{
+				if (id_addControlFilters_Ljava_util_Collection_ == IntPtr.Zero)
+					id_addControlFilters_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addControlFilters", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_filters = global::Android.Runtime.JavaCollection<Android.Content.IntentFilter>.ToLocalJniHandle (filters);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_filters);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlFilters_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_filters);
+				}
+			}
+
+			[Register ("addGroupMemberId", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder AddGroupMemberId (string groupMemberId)
+			{
+				if (id_addGroupMemberId_Ljava_lang_String_ == IntPtr.Zero)
+					id_addGroupMemberId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addGroupMemberId", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_groupMemberId = JNIEnv.NewString (groupMemberId);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_groupMemberId);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addGroupMemberId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_groupMemberId);
+				}
+			}
+
+			[Register ("addGroupMemberIds", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder AddGroupMemberIds (ICollection<string> groupMemberIds)
+			{
+				if (id_addGroupMemberIds_Ljava_util_Collection_ == IntPtr.Zero)
+					id_addGroupMemberIds_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addGroupMemberIds", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_groupMemberIds = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (groupMemberIds);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_groupMemberIds);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addGroupMemberIds_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_groupMemberIds);
+				}
+			}
+
+			[Register ("setCanDisconnect", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetCanDisconnect (bool canDisconnect)
+			{
+				if (id_setCanDisconnect_Z == IntPtr.Zero)
+					id_setCanDisconnect_Z = JNIEnv.GetMethodID (class_ref, "setCanDisconnect", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (canDisconnect);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setCanDisconnect_Z, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setConnecting", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetConnecting (bool connecting)
+			{
+				if (id_setConnecting_Z == IntPtr.Zero)
+					id_setConnecting_Z = JNIEnv.GetMethodID (class_ref, "setConnecting", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (connecting);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setConnecting_Z, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setConnectionState", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetConnectionState (int connectionState)
+			{
+				if (id_setConnectionState_I == IntPtr.Zero)
+					id_setConnectionState_I = JNIEnv.GetMethodID (class_ref, "setConnectionState", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (connectionState);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setConnectionState_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setDescription", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetDescription (string description)
+			{
+				if (id_setDescription_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDescription_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDescription", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_description = JNIEnv.NewString (description);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_description);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setDescription_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_description);
+				}
+			}
+
+			[Register ("setDeviceType", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetDeviceType (int deviceType)
+			{
+				if (id_setDeviceType_I == IntPtr.Zero)
+					id_setDeviceType_I = JNIEnv.GetMethodID (class_ref, "setDeviceType", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (deviceType);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setDeviceType_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setEnabled", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetEnabled (bool enabled)
+			{
+				if (id_setEnabled_Z == IntPtr.Zero)
+					id_setEnabled_Z = JNIEnv.GetMethodID (class_ref, "setEnabled", "(Z)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (enabled);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setEnabled_Z, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetExtras (Android.OS.Bundle extras)
+			{
+				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (extras);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setIconUri", "(Landroid/net/Uri;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetIconUri (Android.Net.Uri iconUri)
+			{
+				if (id_setIconUri_Landroid_net_Uri_ == IntPtr.Zero)
+					id_setIconUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "setIconUri", "(Landroid/net/Uri;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (iconUri);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setIconUri_Landroid_net_Uri_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setId", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetId (string id)
+			{
+				if (id_setId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_id = JNIEnv.NewString (id);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_id);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_id);
+				}
+			}
+
+			[Register ("setName", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetName (string name)
+			{
+				if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
+			[Register ("setPlaybackStream", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetPlaybackStream (int playbackStream)
+			{
+				if (id_setPlaybackStream_I == IntPtr.Zero)
+					id_setPlaybackStream_I = JNIEnv.GetMethodID (class_ref, "setPlaybackStream", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (playbackStream);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPlaybackStream_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setPlaybackType", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetPlaybackType (int playbackType)
+			{
+				if (id_setPlaybackType_I == IntPtr.Zero)
+					id_setPlaybackType_I = JNIEnv.GetMethodID (class_ref, "setPlaybackType", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (playbackType);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPlaybackType_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setPresentationDisplayId", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetPresentationDisplayId (int presentationDisplayId)
+			{
+				if (id_setPresentationDisplayId_I == IntPtr.Zero)
+					id_setPresentationDisplayId_I = JNIEnv.GetMethodID (class_ref, "setPresentationDisplayId", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (presentationDisplayId);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPresentationDisplayId_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setSettingsActivity", "(Landroid/content/IntentSender;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetSettingsActivity (Android.Content.IntentSender settingsActivity)
+			{
+				if (id_setSettingsActivity_Landroid_content_IntentSender_ == IntPtr.Zero)
+					id_setSettingsActivity_Landroid_content_IntentSender_ = JNIEnv.GetMethodID (class_ref, "setSettingsActivity", "(Landroid/content/IntentSender;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (settingsActivity);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setSettingsActivity_Landroid_content_IntentSender_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setVolume", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetVolume (int volume)
+			{
+				if (id_setVolume_I == IntPtr.Zero)
+					id_setVolume_I = JNIEnv.GetMethodID (class_ref, "setVolume", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (volume);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setVolume_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setVolumeHandling", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetVolumeHandling (int volumeHandling)
+			{
+				if (id_setVolumeHandling_I == IntPtr.Zero)
+					id_setVolumeHandling_I = JNIEnv.GetMethodID (class_ref, "setVolumeHandling", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (volumeHandling);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setVolumeHandling_I, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setVolumeMax", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;", "")]
+			public unsafe MediaRouteDescriptor.Builder SetVolumeMax (int volumeMax)
+			{
+				if (id_setVolumeMax_I == IntPtr.Zero)
+					id_setVolumeMax_I = JNIEnv.GetMethodID (class_ref, "setVolumeMax", "(I)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (volumeMax);
+					return global::Java.Lang.Object.GetObject<MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setVolumeMax_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -28,6 +28,23 @@ namespace Android.Support.V7.Media
 			get { return JNIEnv.FindClass ("android/support/v7/media/MediaRouteDiscoveryRequest", ref java_class_handle); }
 		}
 
+		/// <summary>
+		/// A provider's app asks for discovery of the routes its selector matches, actively
+		/// scanning for them or not.
+		/// </summary>
+		[Register (".ctor", "(Landroid/support/v7/media/MediaRouteSelector;Z)V", "")]
+		public MediaRouteDiscoveryRequest (MediaRouteSelector selector, bool activeScan) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue [] __args = new JValue [] { new JValue (selector), new JValue (activeScan) };
+			if (id_ctor_Landroid_support_v7_media_MediaRouteSelector_Z == IntPtr.Zero)
+				id_ctor_Landroid_support_v7_media_MediaRouteSelector_Z = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/media/MediaRouteSelector;Z)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaRouteSelector_Z, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteSelector_Z, __args);
+		}
+
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
@@ -76,6 +93,19 @@ namespace Android.Support.V7.Media
 					return Java.Lang.Object.GetObject<MediaRouteSelector> (JNIEnv.CallObjectMethod (Handle, id_getSelector), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+		}
+
+		[Register ("fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDiscoveryRequest;", "")]
+		public static unsafe MediaRouteDiscoveryRequest FromBundle (Android.OS.Bundle bundle)
+		{
+			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDiscoveryRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bundle);
+				return global::Java.Lang.Object.GetObject<MediaRouteDiscoveryRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromBundle_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
 			}
 		}
 

@@ -97,6 +97,18 @@ namespace Android.Support.V7.Media
         }
 
         static IntPtr id_fromBundle_Landroid_os_Bundle_;
+        [Register ("fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteProviderDescriptor;", "")]
+        public static unsafe global::Android.Support.V7.Media.MediaRouteProviderDescriptor FromBundle (global::Android.OS.Bundle bundle)
+        {
+            if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
+                id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteProviderDescriptor;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (bundle);
+                return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromBundle_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
 
         [global::Android.Runtime.Register ("android/support/v7/media/MediaRouteProviderDescriptor$Builder", DoNotGenerateAcw=true)]
         public sealed class Builder : global::Java.Lang.Object
@@ -158,6 +170,19 @@ namespace Android.Support.V7.Media
             }
 
             static IntPtr id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_;
+            [Register (".ctor", "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", "")]
+            public Builder (global::Android.Support.V7.Media.MediaRouteProviderDescriptor descriptor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                JValue [] __args = new JValue [] { new JValue (descriptor) };
+                if (id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_ == IntPtr.Zero)
+                    id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V");
+                SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_, __args);
+            }
+
             static IntPtr id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_;
             [Register ("addRoute", "(Landroid/support/v7/media/MediaRouteDescriptor;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;", "")]
             public unsafe global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder AddRoute (global::Android.Support.V7.Media.MediaRouteDescriptor route)
@@ -173,6 +198,21 @@ namespace Android.Support.V7.Media
             }
 
             static IntPtr id_addRoutes_Ljava_util_Collection_;
+            [Register ("addRoutes", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;", "")]
+            public unsafe global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder AddRoutes (ICollection<global::Android.Support.V7.Media.MediaRouteDescriptor> routes)
+            {
+                if (id_addRoutes_Ljava_util_Collection_ == IntPtr.Zero)
+                    id_addRoutes_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addRoutes", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;");
+                IntPtr native_routes = global::Android.Runtime.JavaCollection<global::Android.Support.V7.Media.MediaRouteDescriptor>.ToLocalJniHandle (routes);
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_routes);
+                    return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addRoutes_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_routes);
+                }
+            }
+
             static IntPtr id_build;
             // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteProviderDescriptor.Builder']/method[@name='build' and count(parameter)=0]"
             [Register ("build", "()Landroid/support/v7/media/MediaRouteProviderDescriptor;", "")]

@@ -87,8 +87,35 @@ namespace Android.Support.V7.Media
             }
 
             static IntPtr id_ctor_Landroid_support_v7_media_MediaRouteSelector_;
+            [Register (".ctor", "(Landroid/support/v7/media/MediaRouteSelector;)V", "")]
+            public Builder (global::Android.Support.V7.Media.MediaRouteSelector selector) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                JValue [] __args = new JValue [] { new JValue (selector) };
+                if (id_ctor_Landroid_support_v7_media_MediaRouteSelector_ == IntPtr.Zero)
+                    id_ctor_Landroid_support_v7_media_MediaRouteSelector_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/media/MediaRouteSelector;)V");
+                SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaRouteSelector_, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteSelector_, __args);
+            }
 
             static IntPtr id_addControlCategories_Ljava_util_Collection_;
+            [Register ("addControlCategories", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "")]
+            public unsafe global::Android.Support.V7.Media.MediaRouteSelector.Builder AddControlCategories (ICollection<string> categories)
+            {
+                if (id_addControlCategories_Ljava_util_Collection_ == IntPtr.Zero)
+                    id_addControlCategories_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addControlCategories", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteSelector$Builder;");
+                IntPtr native_categories = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (categories);
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_categories);
+                    return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteSelector.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlCategories_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_categories);
+                }
+            }
+
             static IntPtr id_addControlCategory_Ljava_lang_String_;
             [Register ("addControlCategory", "(Ljava/lang/String;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "")]
             public unsafe global::Android.Support.V7.Media.MediaRouteSelector.Builder AddControlCategory (string category)
@@ -106,6 +133,19 @@ namespace Android.Support.V7.Media
             }
 
             static IntPtr id_addSelector_Landroid_support_v7_media_MediaRouteSelector_;
+            [Register ("addSelector", "(Landroid/support/v7/media/MediaRouteSelector;)Landroid/support/v7/media/MediaRouteSelector$Builder;", "")]
+            public unsafe global::Android.Support.V7.Media.MediaRouteSelector.Builder AddSelector (global::Android.Support.V7.Media.MediaRouteSelector selector)
+            {
+                if (id_addSelector_Landroid_support_v7_media_MediaRouteSelector_ == IntPtr.Zero)
+                    id_addSelector_Landroid_support_v7_media_MediaRouteSelector_ = JNIEnv.GetMethodID (class_ref, "addSelector", "(Landroid/support/v7/media/MediaRouteSelector;)Landroid/support/v7/media/MediaRouteSelector$Builder;");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (selector);
+                    return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteSelector.Builder> (JNIEnv.CallObjectMethod (Handle, id_addSelector_Landroid_support_v7_media_MediaRouteSelector_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
+
             static IntPtr id_build;
             // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteSelector.Builder']/method[@name='build' and count(parameter)=0]"
             [Register ("build", "()Landroid/support/v7/media/MediaRouteSelector;", "")]
@@ -213,8 +253,63 @@ namespace Android.Support.V7.Media
         }
 
         static IntPtr id_contains_Landroid_support_v7_media_MediaRouteSelector_;
+        [Register ("contains", "(Landroid/support/v7/media/MediaRouteSelector;)Z", "")]
+        public unsafe bool Contains (global::Android.Support.V7.Media.MediaRouteSelector selector)
+        {
+            if (id_contains_Landroid_support_v7_media_MediaRouteSelector_ == IntPtr.Zero)
+                id_contains_Landroid_support_v7_media_MediaRouteSelector_ = JNIEnv.GetMethodID (class_ref, "contains", "(Landroid/support/v7/media/MediaRouteSelector;)Z");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (selector);
+                return JNIEnv.CallBooleanMethod (Handle, id_contains_Landroid_support_v7_media_MediaRouteSelector_, __args);
+            } finally {
+            }
+        }
+
         static IntPtr id_fromBundle_Landroid_os_Bundle_;
+        [Register ("fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteSelector;", "")]
+        public static unsafe global::Android.Support.V7.Media.MediaRouteSelector FromBundle (global::Android.OS.Bundle bundle)
+        {
+            if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
+                id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteSelector;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (bundle);
+                return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteSelector> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromBundle_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
         static IntPtr id_hasControlCategory_Ljava_lang_String_;
+        [Register ("hasControlCategory", "(Ljava/lang/String;)Z", "")]
+        public unsafe bool HasControlCategory (string category)
+        {
+            if (id_hasControlCategory_Ljava_lang_String_ == IntPtr.Zero)
+                id_hasControlCategory_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hasControlCategory", "(Ljava/lang/String;)Z");
+            IntPtr native_category = JNIEnv.NewString (category);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_category);
+                return JNIEnv.CallBooleanMethod (Handle, id_hasControlCategory_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_category);
+            }
+        }
+
         static IntPtr id_matchesControlFilters_Ljava_util_List_;
+        [Register ("matchesControlFilters", "(Ljava/util/List;)Z", "")]
+        public unsafe bool MatchesControlFilters (IList<global::Android.Content.IntentFilter> filters)
+        {
+            if (id_matchesControlFilters_Ljava_util_List_ == IntPtr.Zero)
+                id_matchesControlFilters_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "matchesControlFilters", "(Ljava/util/List;)Z");
+            IntPtr native_filters = global::Android.Runtime.JavaList<global::Android.Content.IntentFilter>.ToLocalJniHandle (filters);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_filters);
+                return JNIEnv.CallBooleanMethod (Handle, id_matchesControlFilters_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_filters);
+            }
+        }
     }
 }

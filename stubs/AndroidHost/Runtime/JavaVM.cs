@@ -303,14 +303,16 @@ namespace Android.Runtime
 			return result ?? Default (returns);
 		}
 
-		// addX appends to the list that getXs (getXies for a name ending in y) returns.
+		// addX appends to the list that getXs (getXies for a name ending in y) returns; addXs with
+		// a collection appends each of its elements to that same list.
 		static void Add (JavaInstance self, string item, object value)
 		{
-			string property = item.EndsWith ("y", StringComparison.Ordinal) ? item.Substring (0, item.Length - 1) + "ies" : item + "s";
+			var items = (value as JavaInstance)?.Value as List<object>;
+			string property = items != null ? item : item.EndsWith ("y", StringComparison.Ordinal) ? item.Substring (0, item.Length - 1) + "ies" : item + "s";
 			object list;
 			if (!self.Properties.TryGetValue (property, out list))
 				self.Properties [property] = list = new JavaInstance ("java/util/ArrayList") { Value = new List<object> () };
-			((List<object>) ((JavaInstance) list).Value).Add (value);
+			((List<object>) ((JavaInstance) list).Value).AddRange (items ?? new List<object> { value });
 		}
 
 		// A builder's build makes the built object, holding what was set and added on the builder.
