@@ -85,7 +85,7 @@ namespace Example
 			mediator.SeekTo (job.Length * 1000);
 			JavaVM.Invoke (player.Handle, "onSeekTo", "(J)V", job.Length * 1000L);
 
-			var session = FromJava<MediaSessionCompat> ("android/support/v4/media/session/MediaSessionCompat");
+			var session = new MediaSessionCompat (context, job);
 			var sessionPlayer = new SessionPlayer ();
 			session.SetCallback (sessionPlayer);
 			JavaVM.Invoke (sessionPlayer.Handle, "onPlay", "()V");
@@ -93,6 +93,8 @@ namespace Example
 			var rows = new Rows ();
 			JavaVM.Invoke (rows.Handle, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;");
 			rows.GetChildAt (0);
+			var grid = new StaggeredGridLayoutManager (2, StaggeredGridLayoutManager.Vertical);
+			grid.SpanCount = job.Length % 3 + 2;
 
 			var selector = new MediaRouteSelector.Builder ().AddControlCategory (MediaControlIntent.CategoryRemotePlayback).Build ();
 			var screens = new Screens (context);
