@@ -31,8 +31,8 @@ namespace Android.Support.V4.Media.Session
 			}
 
 			/// <summary>
-			/// Internal: managed code gets QueueItem instances only from Java, not by direct
-			/// construction.
+			/// Internal: wraps a QueueItem that Java hands over; an app makes its own with the
+			/// public constructor.
 			/// </summary>
 			internal QueueItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
