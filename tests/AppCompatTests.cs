@@ -35,7 +35,7 @@ namespace Tests
 		{
 			const string State = "android/support/v7/view/SupportMenuInflater$MenuState";
 			var inflater = new SupportMenuInflater (Host.Make<Context> ("android/content/Context"));
-			var menu = Host.Make<IMenu> ("android/view/Menu");
+			var menu = Host.Make<ISubMenu> ("android/view/SubMenu");
 			inflater.Inflate (0x7f0d0001, menu);
 			Host.Is (Host.Last ("inflate"), "virtual", "android/view/MenuInflater", "(ILandroid/view/Menu;)V", 0x7f0d0001, menu);
 			var state = new SupportMenuInflater.MenuState (inflater, menu);

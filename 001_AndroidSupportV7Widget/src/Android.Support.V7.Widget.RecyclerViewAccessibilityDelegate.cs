@@ -27,7 +27,8 @@ namespace Android.Support.V7.Widget {
 		private static IntPtr id_ctor_Landroid_support_v7_widget_RecyclerView_;
 
 		/// <summary>
-		/// An app makes the delegate for the list whose items it describes to accessibility services.
+		/// An app makes the delegate for the list whose items it describes to accessibility
+		/// services.
 		/// </summary>
 		[Register (".ctor", "(Landroid/support/v7/widget/RecyclerView;)V", "")]
 		public RecyclerViewAccessibilityDelegate (global::Android.Support.V7.Widget.RecyclerView recyclerView)

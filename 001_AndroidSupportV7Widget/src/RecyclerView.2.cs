@@ -75,7 +75,8 @@ namespace Android.Support.V7.Widget
 				static IntPtr id_ctor_II;
 
 				/// <summary>
-				/// A smooth scroller's step: scroll by dx and dy, optionally over a duration and with an interpolator.
+				/// A smooth scroller's step: scroll by dx and dy, optionally over a duration and with
+				/// an interpolator.
 				/// </summary>
 				[Register (".ctor", "(II)V", "")]
 				public Action (int dx, int dy)

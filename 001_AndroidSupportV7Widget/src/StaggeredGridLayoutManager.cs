@@ -780,7 +780,8 @@ namespace Android.Support.V7.Widget
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 
 			/// <summary>
-			/// Params an app makes for a child: by width and height, from attributes, or copied from other params.
+			/// Params an app makes for a child: by width and height, from attributes, or copied
+			/// from other params.
 			/// </summary>
 			[Register (".ctor", "(II)V", "")]
 			public LayoutParams (int width, int height)

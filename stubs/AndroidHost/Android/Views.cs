@@ -75,12 +75,6 @@ namespace Android.Views
 	{
 	}
 
-	[Register ("android/view/Menu", DoNotGenerateAcw=true)]
-	internal class IMenuInvoker : Java.Lang.Object, IMenu
-	{
-		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("android/view/SubMenu", DoNotGenerateAcw=true)]
 	public interface ISubMenu : IMenu
 	{

@@ -10,9 +10,7 @@ namespace Android.Runtime
 	{
 		public static IntPtr ToLocalJniHandle (ICollection<T> items)
 		{
-			if (items == null)
-				return IntPtr.Zero;
-			return JavaVM.NewRef (new JavaInstance ("java/util/ArrayList") { Value = items.Select (v => JavaVM.ToJava (v)).ToList () });
+			return JavaList<T>.ToLocalJniHandle (items as IList<T> ?? items?.ToList ());
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace Android.Support.V7.View.Menu {
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 
 		/// <summary>
-		/// A menu row made as a layout makes it: with its attributes and, optionally, a default style.
+		/// A layout makes the menu row with its attributes and, optionally, a default style.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public ListMenuItemView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
