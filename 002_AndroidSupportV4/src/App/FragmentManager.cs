@@ -909,7 +909,7 @@ namespace Android.Support.V4.App {
 		/// PopBackStack and PopBackStackImmediate overloads.
 		/// </summary>
 		[global::Android.Runtime.Register ("POP_BACK_STACK_INCLUSIVE")]
-		public const int PopBackStackInclusive = (int) 1;
+		public const int PopBackStackInclusive = 1;
 
 		// event
 		

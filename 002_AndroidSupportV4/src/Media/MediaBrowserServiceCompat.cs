@@ -19,9 +19,9 @@ namespace Android.Support.V4.Media
 		/// values exactly.
 		/// </summary>
 		[Register ("KEY_MEDIA_ITEM")]
-		public const string KeyMediaItem = (string) "media_item";
+		public const string KeyMediaItem = "media_item";
 		[Register ("SERVICE_INTERFACE")]
-		public const string ServiceInterface = (string) "android.media.browse.MediaBrowserService";
+		public const string ServiceInterface = "android.media.browse.MediaBrowserService";
 
 		static IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
@@ -460,11 +460,11 @@ namespace Android.Support.V4.Media
 			/// must stay exactly as shown, because Java code compares them by content.
 			/// </summary>
 			[Register ("EXTRA_OFFLINE")]
-			public const string ExtraOffline = (string) "android.service.media.extra.OFFLINE";
+			public const string ExtraOffline = "android.service.media.extra.OFFLINE";
 			[Register ("EXTRA_RECENT")]
-			public const string ExtraRecent = (string) "android.service.media.extra.RECENT";
+			public const string ExtraRecent = "android.service.media.extra.RECENT";
 			[Register ("EXTRA_SUGGESTED")]
-			public const string ExtraSuggested = (string) "android.service.media.extra.SUGGESTED";
+			public const string ExtraSuggested = "android.service.media.extra.SUGGESTED";
 			static IntPtr id_ctor_Ljava_lang_String_Landroid_os_Bundle_;
 			/// <summary>
 			/// An app's OnGetRoot answers with the root it makes: its id and the extras for it.

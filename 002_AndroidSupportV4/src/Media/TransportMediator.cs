@@ -7,47 +7,47 @@ namespace Android.Support.V4.Media {
 	public partial class TransportMediator : global::Android.Support.V4.Media.TransportController {
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_FAST_FORWARD']"
 		[Register ("FLAG_KEY_MEDIA_FAST_FORWARD")]
-		public  const int FlagKeyMediaFastForward = (int) 64;
+		public  const int FlagKeyMediaFastForward = 64;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_NEXT']"
 		[Register ("FLAG_KEY_MEDIA_NEXT")]
-		public  const int FlagKeyMediaNext = (int) 128;
+		public  const int FlagKeyMediaNext = 128;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_PAUSE']"
 		[Register ("FLAG_KEY_MEDIA_PAUSE")]
-		public  const int FlagKeyMediaPause = (int) 16;
+		public  const int FlagKeyMediaPause = 16;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_PLAY']"
 		[Register ("FLAG_KEY_MEDIA_PLAY")]
-		public  const int FlagKeyMediaPlay = (int) 4;
+		public  const int FlagKeyMediaPlay = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_PLAY_PAUSE']"
 		[Register ("FLAG_KEY_MEDIA_PLAY_PAUSE")]
-		public  const int FlagKeyMediaPlayPause = (int) 8;
+		public  const int FlagKeyMediaPlayPause = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_PREVIOUS']"
 		[Register ("FLAG_KEY_MEDIA_PREVIOUS")]
-		public  const int FlagKeyMediaPrevious = (int) 1;
+		public  const int FlagKeyMediaPrevious = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_REWIND']"
 		[Register ("FLAG_KEY_MEDIA_REWIND")]
-		public  const int FlagKeyMediaRewind = (int) 2;
+		public  const int FlagKeyMediaRewind = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='FLAG_KEY_MEDIA_STOP']"
 		[Register ("FLAG_KEY_MEDIA_STOP")]
-		public  const int FlagKeyMediaStop = (int) 32;
+		public  const int FlagKeyMediaStop = 32;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='KEYCODE_MEDIA_PAUSE']"
 		[Register ("KEYCODE_MEDIA_PAUSE")]
-		public  const int KeycodeMediaPause = (int) 127;
+		public  const int KeycodeMediaPause = 127;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='KEYCODE_MEDIA_PLAY']"
 		[Register ("KEYCODE_MEDIA_PLAY")]
-		public  const int KeycodeMediaPlay = (int) 126;
+		public  const int KeycodeMediaPlay = 126;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media']/class[@name='TransportMediator']/field[@name='KEYCODE_MEDIA_RECORD']"
 		[Register ("KEYCODE_MEDIA_RECORD")]
-		public  const int KeycodeMediaRecord = (int) 130;
+		public  const int KeycodeMediaRecord = 130;
 
 
 		internal static IntPtr java_class_handle;

@@ -194,17 +194,17 @@ namespace Android.Support.V4.Print
 		/// setting, e.g. 2 is colour, portrait or fill.
 		/// </summary>
 		[Register ("COLOR_MODE_COLOR")]
-		public const int ColorModeColor = (int) 2;
+		public const int ColorModeColor = 2;
 		[Register ("COLOR_MODE_MONOCHROME")]
-		public const int ColorModeMonochrome = (int) 1;
+		public const int ColorModeMonochrome = 1;
 		[Register ("ORIENTATION_LANDSCAPE")]
-		public const int OrientationLandscape = (int) 1;
+		public const int OrientationLandscape = 1;
 		[Register ("ORIENTATION_PORTRAIT")]
-		public const int OrientationPortrait = (int) 2;
+		public const int OrientationPortrait = 2;
 		[Register ("SCALE_MODE_FILL")]
-		public const int ScaleModeFill = (int) 2;
+		public const int ScaleModeFill = 2;
 		[Register ("SCALE_MODE_FIT")]
-		public const int ScaleModeFit = (int) 1;
+		public const int ScaleModeFit = 1;
 
 		static IntPtr id_ctor_Landroid_content_Context_;
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]

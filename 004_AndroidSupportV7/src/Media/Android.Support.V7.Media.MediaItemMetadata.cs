@@ -52,46 +52,46 @@ namespace Android.Support.V7.Media {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_ALBUM_ARTIST']"
 		[Register ("KEY_ALBUM_ARTIST")]
-		public const string KeyAlbumArtist = (string) "android.media.metadata.ALBUM_ARTIST";
+		public const string KeyAlbumArtist = "android.media.metadata.ALBUM_ARTIST";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_ALBUM_TITLE']"
 		[Register ("KEY_ALBUM_TITLE")]
-		public const string KeyAlbumTitle = (string) "android.media.metadata.ALBUM_TITLE";
+		public const string KeyAlbumTitle = "android.media.metadata.ALBUM_TITLE";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_ARTIST']"
 		[Register ("KEY_ARTIST")]
-		public const string KeyArtist = (string) "android.media.metadata.ARTIST";
+		public const string KeyArtist = "android.media.metadata.ARTIST";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_ARTWORK_URI']"
 		[Register ("KEY_ARTWORK_URI")]
-		public const string KeyArtworkUri = (string) "android.media.metadata.ARTWORK_URI";
+		public const string KeyArtworkUri = "android.media.metadata.ARTWORK_URI";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_AUTHOR']"
 		[Register ("KEY_AUTHOR")]
-		public const string KeyAuthor = (string) "android.media.metadata.AUTHOR";
+		public const string KeyAuthor = "android.media.metadata.AUTHOR";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_COMPOSER']"
 		[Register ("KEY_COMPOSER")]
-		public const string KeyComposer = (string) "android.media.metadata.COMPOSER";
+		public const string KeyComposer = "android.media.metadata.COMPOSER";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_DISC_NUMBER']"
 		[Register ("KEY_DISC_NUMBER")]
-		public const string KeyDiscNumber = (string) "android.media.metadata.DISC_NUMBER";
+		public const string KeyDiscNumber = "android.media.metadata.DISC_NUMBER";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_DURATION']"
 		[Register ("KEY_DURATION")]
-		public const string KeyDuration = (string) "android.media.metadata.DURATION";
+		public const string KeyDuration = "android.media.metadata.DURATION";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_TITLE']"
 		[Register ("KEY_TITLE")]
-		public const string KeyTitle = (string) "android.media.metadata.TITLE";
+		public const string KeyTitle = "android.media.metadata.TITLE";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_TRACK_NUMBER']"
 		[Register ("KEY_TRACK_NUMBER")]
-		public const string KeyTrackNumber = (string) "android.media.metadata.TRACK_NUMBER";
+		public const string KeyTrackNumber = "android.media.metadata.TRACK_NUMBER";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaItemMetadata']/field[@name='KEY_YEAR']"
 		[Register ("KEY_YEAR")]
-		public const string KeyYear = (string) "android.media.metadata.YEAR";
+		public const string KeyYear = "android.media.metadata.YEAR";
 	}
 }
