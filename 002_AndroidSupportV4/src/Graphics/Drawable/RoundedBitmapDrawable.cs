@@ -133,8 +133,8 @@ namespace Android.Support.V4.Graphics.Drawable {
 		static IntPtr id_getAlpha;
 		static IntPtr id_setAlpha_I;
 		/// <summary>
-		/// Reads the alpha value from the platform object. SetAlpha above also goes through this
-		/// property.
+		/// Reads and sets the alpha value on the platform object. SetAlpha above also goes through
+		/// this property.
 		/// </summary>
 		public virtual unsafe int Alpha {
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.graphics.drawable']/class[@name='RoundedBitmapDrawable']/method[@name='getAlpha' and count(parameter)=0]"
